@@ -958,4 +958,63 @@ internal partial class Module1 {
     internal static unsafe std.gw* InitProviderAllocator(std.gw* allocator, std.gw* other) {
         return allocator;
     }
+
+    /// <summary>
+    /// The component that OnActivated was last given.
+    /// </summary>
+    internal static unsafe UsageSample* sample;
+
+    /// <summary>
+    /// The window thread: the form is kept in a gcroot handle while Application.Run shows it, and
+    /// the handle is freed once the window is closed.
+    /// </summary>
+    internal static unsafe void f() {
+        gh form;
+        AllocateFormHandle(&form);
+        AssignForm(&form, new UsageSampleComp.MyForm());
+        System.Windows.Forms.Application.Run(GetFormTarget(&form));
+        FreeFormHandle(&form);
+    }
+
+    /// <summary>
+    /// True when the slot at the read index (+12) has its unread flag (+32) clear.
+    /// </summary>
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool cfo(RTC.ej* buffer) {
+        bool read = *(byte*)((nint)BufferElementAt((std.fa*)((nint)buffer + 16), (uint)(*(int*)((nint)buffer + 12))) + 32) == 0;
+        return read;
+    }
+
+    /// <summary>
+    /// Copies the 32-byte sample into the slot and marks it unread.
+    /// </summary>
+    internal static unsafe void cob(RTC.ej.ek* slot, RTC.TimedOdometry* data) {
+        *(RTC.TimedOdometry*)slot = *data;
+        *(sbyte*)((nint)slot + 32) = 1;
+    }
+
+    /// <summary>
+    /// Sets up a ring buffer of the given length: write index 0, read index length - 1, and a
+    /// vector of that many blank slots.
+    /// </summary>
+    internal static unsafe RTC.ej* InitRingBuffer(RTC.ej* buffer, int length) {
+        std.fa* vector = (std.fa*)((nint)buffer + 16);
+        RTC.ej.ek blank = default;
+        *(int*)((nint)buffer + 4) = length;
+        *(int*)((nint)buffer + 8) = 0;
+        *(int*)((nint)buffer + 12) = length - 1;
+        if (BuyBufferVector(vector, (uint)length)) {
+            *(int*)((nint)vector + 16) = (int)FillBufferElements(vector, (RTC.ej.ek*)*(int*)((nint)vector + 12), (uint)length, &blank);
+        }
+        return buffer;
+    }
+
+    /// <summary>
+    /// Sets up the in port: its ring buffer at +0 and its name at +40.
+    /// </summary>
+    internal static unsafe RTC.ei* InitInPort(RTC.ei* port, sbyte* name, int length) {
+        InitRingBuffer((RTC.ej*)port, length);
+        InitString((std.dv*)((nint)port + 40), name);
+        return port;
+    }
 }

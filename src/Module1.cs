@@ -1133,4 +1133,641 @@ internal partial class Module1
 			delete(b);
 		}
 	}
+	// Repository ids of the two interfaces, and the ORB library version that btx reads.
+	internal unsafe static sbyte* aam;
+	internal unsafe static sbyte* yb;
+	internal unsafe static void* bje;
+	internal static int ub;
+	// The typecodes made at start-up, and the public ones that bue ... bwj copy them to.
+	internal unsafe static TypeCode* zw, vb, wv, ya, zg, xo, wk, so, zv, ug, uu, wj, xa, sq, sz, vl, sw, th, xj, si;
+	internal unsafe static TypeCode* ye, yi, yh, wa, xg, yg, wl, xl, yk, tb, xx, yj, sl, yf, ym, xd, vi, yd, wr, yl;
+	/// <summary>
+	/// The module start-up: the library version, the repository ids, the made typecodes, then
+	/// their public copies.
+	/// </summary>
+	unsafe static Module1()
+	{
+		bje= orbLibraryVersion;
+		btx();
+		aam= NewCString("IDL:LRFInfo:1.0");
+		yb= NewCString("IDL:CameraInfo:1.0");
+		zw= MakeTypeCode("IDL:RTC/TimedVelocity:1.0");
+		vb= MakeTypeCode("IDL:RTC/TimedOdometry:1.0");
+		wv= MakeTypeCode("IDL:RTC/TimedObstacle:1.0");
+		ya= MakeTypeCode("IDL:RTC/TimedMovingObstacle:1.0");
+		zg= MakeTypeCode("IDL:RTC/TimedObstacles:1.0");
+		xo= MakeTypeCode("IDL:RTC/TimedMovingObstacles:1.0");
+		wk= MakeTypeCode("IDL:RTC/TimedPanTilt:1.0");
+		so= MakeTypeCode("IDL:RTC/TimedRollPitchYaw:1.0");
+		zv= MakeTypeCode("IDL:RTC/TimedXYDouble:1.0");
+		ug= MakeTypeCode("IDL:RTC/TimedXYZDouble:1.0");
+		uu= MakeTypeCode("IDL:RTC/TimedXYLong:1.0");
+		wj= MakeTypeCode("IDL:RTC/TimedXYZLong:1.0");
+		xa= MakeTypeCode("IDL:RTC/XYDouble:1.0");
+		sq= MakeTypeCode("IDL:RTC/XYZDouble:1.0");
+		sz= MakeTypeCode("IDL:RTC/XYLong:1.0");
+		vl= MakeTypeCode("IDL:RTC/XYZLong:1.0");
+		sw= MakeTypeCode("IDL:RTC/TimedXYZDoubleSeq:1.0");
+		th= MakeTypeCode("IDL:RTC/TimedXYZLongSeq:1.0");
+		xj= MakeTypeCode("IDL:RTC/TimedXYDoubleSeq:1.0");
+		si= MakeTypeCode("IDL:RTC/TimedXYLongSeq:1.0");
+		bue();
+		buh();
+		buk();
+		bun();
+		buq();
+		but();
+		buw();
+		buz();
+		bvc();
+		bvf();
+		bvi();
+		bvl();
+		bvo();
+		bvr();
+		bvu();
+		bvx();
+		bwa();
+		bwd();
+		bwg();
+		bwj();
+	}
+	internal unsafe static void bpd(RTC.TimedVelocity *p, cdrStream *_s)
+	{
+		MarshalLongs(p, 2, _s);
+		MarshalDoubles((void*)((int)p + 8), 2, _s);
+	}
+	internal unsafe static void bpe(RTC.TimedVelocity *p, cdrStream *_s)
+	{
+		UnmarshalLongs(p, 2, _s);
+		UnmarshalDoubles((void*)((int)p + 8), 2, _s);
+	}
+	internal unsafe static bool dss(Any *_a, RTC.TimedVelocity **_sp)
+	{
+		bool direct_result= PR_extract(_a, zw, &bwn, &bwm, &bwo, (void**)_sp);
+		return direct_result;
+	}
+	internal unsafe static void bpf(RTC.TimedOdometry *p, cdrStream *_s)
+	{
+		MarshalLongs(p, 2, _s);
+		MarshalDoubles((void*)((int)p + 8), 3, _s);
+	}
+	internal unsafe static void bpg(RTC.TimedOdometry *p, cdrStream *_s)
+	{
+		UnmarshalLongs(p, 2, _s);
+		UnmarshalDoubles((void*)((int)p + 8), 3, _s);
+	}
+	internal unsafe static bool dsu(Any *_a, RTC.TimedOdometry **_sp)
+	{
+		bool direct_result= PR_extract(_a, vb, &bwq, &bwp, &bwr, (void**)_sp);
+		return direct_result;
+	}
+	internal unsafe static void bph(RTC.TimedObstacle *p, cdrStream *_s)
+	{
+		MarshalLongs(p, 2, _s);
+		MarshalDoubles((void*)((int)p + 8), 3, _s);
+	}
+	internal unsafe static void bpi(RTC.TimedObstacle *p, cdrStream *_s)
+	{
+		UnmarshalLongs(p, 2, _s);
+		UnmarshalDoubles((void*)((int)p + 8), 3, _s);
+	}
+	internal unsafe static bool dsw(Any *_a, RTC.TimedObstacle **_sp)
+	{
+		bool direct_result= PR_extract(_a, wv, &bwt, &bws, &bwu, (void**)_sp);
+		return direct_result;
+	}
+	internal unsafe static void bpj(RTC.TimedMovingObstacle *p, cdrStream *_s)
+	{
+		MarshalLongs(p, 2, _s);
+		MarshalDoubles((void*)((int)p + 8), 5, _s);
+	}
+	internal unsafe static void bpk(RTC.TimedMovingObstacle *p, cdrStream *_s)
+	{
+		UnmarshalLongs(p, 2, _s);
+		UnmarshalDoubles((void*)((int)p + 8), 5, _s);
+	}
+	internal unsafe static bool dsy(Any *_a, RTC.TimedMovingObstacle **_sp)
+	{
+		bool direct_result= PR_extract(_a, ya, &bww, &bwv, &bwx, (void**)_sp);
+		return direct_result;
+	}
+	internal unsafe static void bpl(RTC.TimedObstacles *p, cdrStream *_s)
+	{
+		MarshalLongs(p, 2, _s);
+		PutLong(_s, *((int*)((int)p + 12)));
+		for (int i= 0; i < *((int*)((int)p + 12)); i++)
+		{
+			bph((RTC.TimedObstacle*)(*((int*)((int)p + 20)) + i * 32), _s);
+		}
+	}
+	internal unsafe static void bpm(RTC.TimedObstacles *p, cdrStream *_s)
+	{
+		UnmarshalLongs(p, 2, _s);
+		cba((dg*)((int)p + 8), (uint)GetLong(_s));
+		for (int i= 0; i < *((int*)((int)p + 12)); i++)
+		{
+			bpi((RTC.TimedObstacle*)(*((int*)((int)p + 20)) + i * 32), _s);
+		}
+	}
+	internal unsafe static void bwz(cdrStream *_s, void **_v)
+	{
+		RTC.TimedObstacles *_p= (RTC.TimedObstacles*)@new(24);
+		bxa(_p);
+		bpm(_p, _s);
+		*((int*)_v)= (int)_p;
+	}
+	internal unsafe static bool dta(Any *_a, RTC.TimedObstacles **_sp)
+	{
+		bool direct_result= PR_extract(_a, zg, &bwz, &bwy, &bxb, (void**)_sp);
+		return direct_result;
+	}
+	internal unsafe static void bpn(RTC.TimedMovingObstacles *p, cdrStream *_s)
+	{
+		MarshalLongs(p, 2, _s);
+		PutLong(_s, *((int*)((int)p + 12)));
+		for (int i= 0; i < *((int*)((int)p + 12)); i++)
+		{
+			bpj((RTC.TimedMovingObstacle*)(*((int*)((int)p + 20)) + i * 48), _s);
+		}
+	}
+	internal unsafe static void bpo(RTC.TimedMovingObstacles *p, cdrStream *_s)
+	{
+		UnmarshalLongs(p, 2, _s);
+		cbc((dh*)((int)p + 8), (uint)GetLong(_s));
+		for (int i= 0; i < *((int*)((int)p + 12)); i++)
+		{
+			bpk((RTC.TimedMovingObstacle*)(*((int*)((int)p + 20)) + i * 48), _s);
+		}
+	}
+	internal unsafe static void bxf(cdrStream *_s, void **_v)
+	{
+		RTC.TimedMovingObstacles *_p= (RTC.TimedMovingObstacles*)@new(24);
+		bxg(_p);
+		bpo(_p, _s);
+		*((int*)_v)= (int)_p;
+	}
+	internal unsafe static bool dtc(Any *_a, RTC.TimedMovingObstacles **_sp)
+	{
+		bool direct_result= PR_extract(_a, xo, &bxf, &bxe, &bxh, (void**)_sp);
+		return direct_result;
+	}
+	internal unsafe static void bpp(RTC.TimedPanTilt *p, cdrStream *_s)
+	{
+		MarshalLongs(p, 2, _s);
+		MarshalDoubles((void*)((int)p + 8), 2, _s);
+	}
+	internal unsafe static void bpq(RTC.TimedPanTilt *p, cdrStream *_s)
+	{
+		UnmarshalLongs(p, 2, _s);
+		UnmarshalDoubles((void*)((int)p + 8), 2, _s);
+	}
+	internal unsafe static bool dte(Any *_a, RTC.TimedPanTilt **_sp)
+	{
+		bool direct_result= PR_extract(_a, wk, &bxl, &bxk, &bxm, (void**)_sp);
+		return direct_result;
+	}
+	internal unsafe static void bpr(RTC.TimedRollPitchYaw *p, cdrStream *_s)
+	{
+		MarshalLongs(p, 2, _s);
+		MarshalDoubles((void*)((int)p + 8), 3, _s);
+	}
+	internal unsafe static void bps(RTC.TimedRollPitchYaw *p, cdrStream *_s)
+	{
+		UnmarshalLongs(p, 2, _s);
+		UnmarshalDoubles((void*)((int)p + 8), 3, _s);
+	}
+	internal unsafe static bool dtg(Any *_a, RTC.TimedRollPitchYaw **_sp)
+	{
+		bool direct_result= PR_extract(_a, so, &bxo, &bxn, &bxp, (void**)_sp);
+		return direct_result;
+	}
+	internal unsafe static void bpt(RTC.TimedXYDouble *p, cdrStream *_s)
+	{
+		MarshalLongs(p, 2, _s);
+		MarshalDoubles((void*)((int)p + 8), 2, _s);
+	}
+	internal unsafe static void bpu(RTC.TimedXYDouble *p, cdrStream *_s)
+	{
+		UnmarshalLongs(p, 2, _s);
+		UnmarshalDoubles((void*)((int)p + 8), 2, _s);
+	}
+	internal unsafe static bool dti(Any *_a, RTC.TimedXYDouble **_sp)
+	{
+		bool direct_result= PR_extract(_a, zv, &bxr, &bxq, &bxs, (void**)_sp);
+		return direct_result;
+	}
+	internal unsafe static void bpv(RTC.TimedXYZDouble *p, cdrStream *_s)
+	{
+		MarshalLongs(p, 2, _s);
+		MarshalDoubles((void*)((int)p + 8), 3, _s);
+	}
+	internal unsafe static void bpw(RTC.TimedXYZDouble *p, cdrStream *_s)
+	{
+		UnmarshalLongs(p, 2, _s);
+		UnmarshalDoubles((void*)((int)p + 8), 3, _s);
+	}
+	internal unsafe static bool dtk(Any *_a, RTC.TimedXYZDouble **_sp)
+	{
+		bool direct_result= PR_extract(_a, ug, &bxu, &bxt, &bxv, (void**)_sp);
+		return direct_result;
+	}
+	internal unsafe static void bpx(RTC.TimedXYLong *p, cdrStream *_s)
+	{
+		MarshalLongs(p, 4, _s);
+	}
+	internal unsafe static void bpy(RTC.TimedXYLong *p, cdrStream *_s)
+	{
+		UnmarshalLongs(p, 4, _s);
+	}
+	internal unsafe static bool dtm(Any *_a, RTC.TimedXYLong **_sp)
+	{
+		bool direct_result= PR_extract(_a, uu, &bxx, &bxw, &bxy, (void**)_sp);
+		return direct_result;
+	}
+	internal unsafe static void bpz(RTC.TimedXYZLong *p, cdrStream *_s)
+	{
+		MarshalLongs(p, 5, _s);
+	}
+	internal unsafe static void bqa(RTC.TimedXYZLong *p, cdrStream *_s)
+	{
+		UnmarshalLongs(p, 5, _s);
+	}
+	internal unsafe static bool dto(Any *_a, RTC.TimedXYZLong **_sp)
+	{
+		bool direct_result= PR_extract(_a, wj, &bya, &bxz, &byb, (void**)_sp);
+		return direct_result;
+	}
+	internal unsafe static void bqb(RTC.XYDouble *p, cdrStream *_s)
+	{
+		MarshalDoubles(p, 2, _s);
+	}
+	internal unsafe static void bqc(RTC.XYDouble *p, cdrStream *_s)
+	{
+		UnmarshalDoubles(p, 2, _s);
+	}
+	internal unsafe static bool dtq(Any *_a, RTC.XYDouble **_sp)
+	{
+		bool direct_result= PR_extract(_a, xa, &byd, &byc, &bye, (void**)_sp);
+		return direct_result;
+	}
+	internal unsafe static void bqd(RTC.XYZDouble *p, cdrStream *_s)
+	{
+		MarshalDoubles(p, 3, _s);
+	}
+	internal unsafe static void bqe(RTC.XYZDouble *p, cdrStream *_s)
+	{
+		UnmarshalDoubles(p, 3, _s);
+	}
+	internal unsafe static bool dts(Any *_a, RTC.XYZDouble **_sp)
+	{
+		bool direct_result= PR_extract(_a, sq, &byg, &byf, &byh, (void**)_sp);
+		return direct_result;
+	}
+	internal unsafe static void bqf(RTC.XYLong *p, cdrStream *_s)
+	{
+		MarshalLongs(p, 2, _s);
+	}
+	internal unsafe static void bqg(RTC.XYLong *p, cdrStream *_s)
+	{
+		UnmarshalLongs(p, 2, _s);
+	}
+	internal unsafe static bool dtu(Any *_a, RTC.XYLong **_sp)
+	{
+		bool direct_result= PR_extract(_a, sz, &byj, &byi, &byk, (void**)_sp);
+		return direct_result;
+	}
+	internal unsafe static void bqh(RTC.XYZLong *p, cdrStream *_s)
+	{
+		MarshalLongs(p, 3, _s);
+	}
+	internal unsafe static void bqi(RTC.XYZLong *p, cdrStream *_s)
+	{
+		UnmarshalLongs(p, 3, _s);
+	}
+	internal unsafe static bool dtw(Any *_a, RTC.XYZLong **_sp)
+	{
+		bool direct_result= PR_extract(_a, vl, &bym, &byl, &byn, (void**)_sp);
+		return direct_result;
+	}
+	internal unsafe static void bqj(RTC.TimedXYZDoubleSeq *p, cdrStream *_s)
+	{
+		MarshalLongs(p, 2, _s);
+		PutLong(_s, *((int*)((int)p + 12)));
+		for (int i= 0; i < *((int*)((int)p + 12)); i++)
+		{
+			bqd((RTC.XYZDouble*)(*((int*)((int)p + 20)) + i * 24), _s);
+		}
+	}
+	internal unsafe static void bqk(RTC.TimedXYZDoubleSeq *p, cdrStream *_s)
+	{
+		UnmarshalLongs(p, 2, _s);
+		cbe((di*)((int)p + 8), (uint)GetLong(_s));
+		for (int i= 0; i < *((int*)((int)p + 12)); i++)
+		{
+			bqe((RTC.XYZDouble*)(*((int*)((int)p + 20)) + i * 24), _s);
+		}
+	}
+	internal unsafe static void byp(cdrStream *_s, void **_v)
+	{
+		RTC.TimedXYZDoubleSeq *_p= (RTC.TimedXYZDoubleSeq*)@new(24);
+		byq(_p);
+		bqk(_p, _s);
+		*((int*)_v)= (int)_p;
+	}
+	internal unsafe static bool dty(Any *_a, RTC.TimedXYZDoubleSeq **_sp)
+	{
+		bool direct_result= PR_extract(_a, sw, &byp, &byo, &byr, (void**)_sp);
+		return direct_result;
+	}
+	internal unsafe static void bql(RTC.TimedXYZLongSeq *p, cdrStream *_s)
+	{
+		MarshalLongs(p, 2, _s);
+		PutLong(_s, *((int*)((int)p + 12)));
+		for (int i= 0; i < *((int*)((int)p + 12)); i++)
+		{
+			bqh((RTC.XYZLong*)(*((int*)((int)p + 20)) + i * 12), _s);
+		}
+	}
+	internal unsafe static void bqm(RTC.TimedXYZLongSeq *p, cdrStream *_s)
+	{
+		UnmarshalLongs(p, 2, _s);
+		cbg((dj*)((int)p + 8), (uint)GetLong(_s));
+		for (int i= 0; i < *((int*)((int)p + 12)); i++)
+		{
+			bqi((RTC.XYZLong*)(*((int*)((int)p + 20)) + i * 12), _s);
+		}
+	}
+	internal unsafe static void byv(cdrStream *_s, void **_v)
+	{
+		RTC.TimedXYZLongSeq *_p= (RTC.TimedXYZLongSeq*)@new(24);
+		byw(_p);
+		bqm(_p, _s);
+		*((int*)_v)= (int)_p;
+	}
+	internal unsafe static bool dua(Any *_a, RTC.TimedXYZLongSeq **_sp)
+	{
+		bool direct_result= PR_extract(_a, th, &byv, &byu, &byx, (void**)_sp);
+		return direct_result;
+	}
+	internal unsafe static void bqn(RTC.TimedXYDoubleSeq *p, cdrStream *_s)
+	{
+		MarshalLongs(p, 2, _s);
+		PutLong(_s, *((int*)((int)p + 12)));
+		for (int i= 0; i < *((int*)((int)p + 12)); i++)
+		{
+			bqb((RTC.XYDouble*)(*((int*)((int)p + 20)) + i * 16), _s);
+		}
+	}
+	internal unsafe static void bqo(RTC.TimedXYDoubleSeq *p, cdrStream *_s)
+	{
+		UnmarshalLongs(p, 2, _s);
+		cbi((dk*)((int)p + 8), (uint)GetLong(_s));
+		for (int i= 0; i < *((int*)((int)p + 12)); i++)
+		{
+			bqc((RTC.XYDouble*)(*((int*)((int)p + 20)) + i * 16), _s);
+		}
+	}
+	internal unsafe static void bzb(cdrStream *_s, void **_v)
+	{
+		RTC.TimedXYDoubleSeq *_p= (RTC.TimedXYDoubleSeq*)@new(24);
+		bzc(_p);
+		bqo(_p, _s);
+		*((int*)_v)= (int)_p;
+	}
+	internal unsafe static bool duc(Any *_a, RTC.TimedXYDoubleSeq **_sp)
+	{
+		bool direct_result= PR_extract(_a, xj, &bzb, &bza, &bzd, (void**)_sp);
+		return direct_result;
+	}
+	internal unsafe static void bqp(RTC.TimedXYLongSeq *p, cdrStream *_s)
+	{
+		MarshalLongs(p, 2, _s);
+		PutLong(_s, *((int*)((int)p + 12)));
+		for (int i= 0; i < *((int*)((int)p + 12)); i++)
+		{
+			bqf((RTC.XYLong*)(*((int*)((int)p + 20)) + i * 8), _s);
+		}
+	}
+	internal unsafe static void bqq(RTC.TimedXYLongSeq *p, cdrStream *_s)
+	{
+		UnmarshalLongs(p, 2, _s);
+		cbk((dl*)((int)p + 8), (uint)GetLong(_s));
+		for (int i= 0; i < *((int*)((int)p + 12)); i++)
+		{
+			bqg((RTC.XYLong*)(*((int*)((int)p + 20)) + i * 8), _s);
+		}
+	}
+	internal unsafe static void bzh(cdrStream *_s, void **_v)
+	{
+		RTC.TimedXYLongSeq *_p= (RTC.TimedXYLongSeq*)@new(24);
+		bzi(_p);
+		bqq(_p, _s);
+		*((int*)_v)= (int)_p;
+	}
+	internal unsafe static bool due(Any *_a, RTC.TimedXYLongSeq **_sp)
+	{
+		bool direct_result= PR_extract(_a, si, &bzh, &bzg, &bzj, (void**)_sp);
+		return direct_result;
+	}
+	/// <summary>
+	/// The fields of a value go to the stream in order; Time is two longs.
+	/// </summary>
+	internal unsafe static void MarshalLongs(void *p, int count, cdrStream *_s)
+	{
+		for (int i= 0; i < count; i++)
+		{
+			PutLong(_s, ((int*)p)[i]);
+		}
+	}
+	internal unsafe static void UnmarshalLongs(void *p, int count, cdrStream *_s)
+	{
+		for (int i= 0; i < count; i++)
+		{
+			((int*)p)[i]= GetLong(_s);
+		}
+	}
+	internal unsafe static void MarshalDoubles(void *p, int count, cdrStream *_s)
+	{
+		for (int i= 0; i < count; i++)
+		{
+			PutDouble(_s, ((double*)p)[i]);
+		}
+	}
+	internal unsafe static void UnmarshalDoubles(void *p, int count, cdrStream *_s)
+	{
+		for (int i= 0; i < count; i++)
+		{
+			((double*)p)[i]= GetDouble(_s);
+		}
+	}
+	/// <summary>
+	/// The generated skeletons hold nothing to free.
+	/// </summary>
+	internal unsafe static void btr(POA_CameraInfo *_0RL__this)
+	{
+	}
+	internal unsafe static void btu(POA_LRFInfo *_0RL__this)
+	{
+	}
+	internal unsafe static void bsd(_impl_CameraInfo *_0RL__this)
+	{
+	}
+	internal unsafe static void btl(_impl_LRFInfo *_0RL__this)
+	{
+	}
+	/// <summary>
+	/// A nil MapInfo reference, as an int and as a pointer.
+	/// </summary>
+	internal static int ble()
+	{
+		return 0;
+	}
+	internal unsafe static _objref_MapInfo* bln()
+	{
+		return null;
+	}
+	internal unsafe static void blg(int p)
+	{
+		if (p != 0)
+		{
+			dkx((omniObjRef*)p);
+		}
+	}
+	/// <summary>
+	/// Buffers of the coordinate sequences are freed here; a zero buffer is skipped.
+	/// </summary>
+	internal unsafe static void cbf(int b)
+	{
+		if (b != 0)
+		{
+			delete((void*)b);
+		}
+	}
+	internal unsafe static void cbh(int b)
+	{
+		cbf(b);
+	}
+	internal unsafe static void cbj(int b)
+	{
+		cbf(b);
+	}
+	internal unsafe static void cbl(int b)
+	{
+		cbf(b);
+	}
+	internal unsafe static void cbm(dg *_0RL__this, uint max)
+	{
+		GrowSequence(_0RL__this, max, 32);
+	}
+	internal unsafe static void cbn(dh *_0RL__this, uint max)
+	{
+		GrowSequence(_0RL__this, max, 48);
+	}
+	/// <summary>
+	/// This gives a sequence a new buffer of max elements of the given size, holding its current
+	/// elements. The old buffer is freed when the byte at offset 8 says the sequence owns it; the
+	/// new one is always owned.
+	/// </summary>
+	internal unsafe static void GrowSequence(void *_0RL__this, uint max, uint size)
+	{
+		byte *b= (byte*)@new(max * size);
+		if (*((int*)((int)_0RL__this + 12)) != 0)
+		{
+			System.Buffer.MemoryCopy((void*)*((int*)((int)_0RL__this + 12)), b, max * size, (uint)*((int*)((int)_0RL__this + 4)) * size);
+			if (*((byte*)_0RL__this + 8) != 0)
+			{
+				delete((void*)*((int*)((int)_0RL__this + 12)));
+			}
+		}
+		*((int*)((int)_0RL__this + 12))= (int)b;
+		*((int*)_0RL__this)= (int)max;
+		*((sbyte*)_0RL__this + 8)= 1;
+	}
+	/// <summary>
+	/// The length rule of cba for the coordinate sequences, whose elements differ only in size.
+	/// </summary>
+	internal unsafe static void SetSequenceLength(void *_0RL__this, uint len, uint size)
+	{
+		if (*((byte*)_0RL__this + 9) != 0 && len > (uint)*((int*)_0RL__this))
+		{
+			_CORBA_bound_check_error();
+		}
+		if (len != 0 && (*((int*)((int)_0RL__this + 12)) == 0 || len > (uint)*((int*)_0RL__this)))
+		{
+			GrowSequence(_0RL__this, System.Math.Max(len, (uint)*((int*)_0RL__this)), size);
+		}
+		*((int*)((int)_0RL__this + 4))= (int)len;
+	}
+	internal unsafe static void cbe(di *_0RL__this, uint len)
+	{
+		SetSequenceLength(_0RL__this, len, 24);
+	}
+	internal unsafe static void cbg(dj *_0RL__this, uint len)
+	{
+		SetSequenceLength(_0RL__this, len, 12);
+	}
+	internal unsafe static void cbi(dk *_0RL__this, uint len)
+	{
+		SetSequenceLength(_0RL__this, len, 16);
+	}
+	internal unsafe static void cbk(dl *_0RL__this, uint len)
+	{
+		SetSequenceLength(_0RL__this, len, 8);
+	}
+	/// <summary>
+	/// The copy takes max and the bound from s and starts empty and owning, with no buffer; then
+	/// it takes s's length and a copy of its elements in a buffer of its own.
+	/// </summary>
+	internal unsafe static void CopySequence(void *_0RL__this, void *s, uint size)
+	{
+		uint len= (uint)*((int*)((int)s + 4));
+		*((int*)_0RL__this)= *((int*)s);
+		*((int*)((int)_0RL__this + 4))= 0;
+		*((sbyte*)_0RL__this + 8)= 1;
+		*((sbyte*)_0RL__this + 9)= *((sbyte*)s + 9);
+		*((int*)((int)_0RL__this + 12))= 0;
+		SetSequenceLength(_0RL__this, len, size);
+		if (len != 0)
+		{
+			System.Buffer.MemoryCopy((void*)*((int*)((int)s + 12)), (void*)*((int*)((int)_0RL__this + 12)), len * size, len * size);
+		}
+	}
+	internal unsafe static dg* cao(dg *_0RL__this, dg *s)
+	{
+		CopySequence(_0RL__this, s, 32);
+		return _0RL__this;
+	}
+	internal unsafe static dh* caq(dh *_0RL__this, dh *s)
+	{
+		CopySequence(_0RL__this, s, 48);
+		return _0RL__this;
+	}
+	internal unsafe static di* cas(di *_0RL__this, di *s)
+	{
+		CopySequence(_0RL__this, s, 24);
+		return _0RL__this;
+	}
+	internal unsafe static dj* cau(dj *_0RL__this, dj *s)
+	{
+		CopySequence(_0RL__this, s, 12);
+		return _0RL__this;
+	}
+	internal unsafe static dk* caw(dk *_0RL__this, dk *s)
+	{
+		CopySequence(_0RL__this, s, 16);
+		return _0RL__this;
+	}
+	internal unsafe static dl* cay(dl *_0RL__this, dl *s)
+	{
+		CopySequence(_0RL__this, s, 8);
+		return _0RL__this;
+	}
+	/// <summary>
+	/// The double sequence has the layout and release rule of the coordinate sequences.
+	/// </summary>
+	internal unsafe static void bni(aa *_0RL__this)
+	{
+		car((di*)_0RL__this);
+	}
 }
