@@ -14,7 +14,7 @@ public unsafe class StartTests
 		Assert.Equal(RTC.ReturnCode_t.RTC_OK, Module1.OnActivated(component, 0));
 		Assert.True(Module1.sample == component);
 		MyForm form = null;
-		for (int i = 0; i < 400 && (form == null || !form.Visible); i++)
+		for (int i = 0; i < 400 && (form == null || !form.Visible || !form.InvokeRequired); i++)
 		{
 			Thread.Sleep(50);
 			form = Application.OpenForms.OfType<MyForm>().FirstOrDefault();
