@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace RTC
 {
-	internal enum ReturnCode_t { RTC_OK, RTC_ERROR, BAD_PARAMETER, UNSUPPORTED, OUT_OF_RESOURCES, PRECONDITION_NOT_MET }
+	internal enum ReturnCode_t { RTC_OK }
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct CorbaConsumerBase {}
 	internal struct DataInPort {}
 	internal struct DataOutPort {}
