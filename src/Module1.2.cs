@@ -128,12 +128,14 @@ internal partial class Module1 {
         // The base consumer part is built first; the object reference slot at +8 is then set from
         // doe.
         ceo((RTC.CorbaConsumerBase*)consumer);
+        InitOutPortAnyRef((ey*)((nint)consumer + 8));
         AssignOutPortAnyRef((ey*)((nint)consumer + 8), doe());
     }
 
     internal static unsafe void InitInPortAnyConsumer(RTC.eg* consumer) {
         // The base part is built first; the reference slot at +8 is then set from dqs.
         ceo((RTC.CorbaConsumerBase*)consumer);
+        InitInPortAnyRef((ex*)((nint)consumer + 8));
         AssignInPortAnyRef((ex*)((nint)consumer + 8), dqs());
     }
 
@@ -206,6 +208,7 @@ internal partial class Module1 {
     internal static unsafe void InitMapInfoConsumer(RTC.en* consumer) {
         // The base part is built first; the MapInfo reference slot at +8 is then set from bln.
         ceo((RTC.CorbaConsumerBase*)consumer);
+        InitMapInfoRef((fb*)((nint)consumer + 8));
         AssignMapInfoRef((fb*)((nint)consumer + 8), bln());
     }
 

@@ -264,11 +264,18 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Constructs the string from a C string, keeping its own copy.
+	/// Constructs the string from a C string, keeping its own copy of the bytes as they are.
 	/// </summary>
 	internal static unsafe std.dv* InitString(std.dv* str, sbyte* s)
 	{
-		*(int*)str = (int)NewCString(new string(s));
+		int length = 0;
+		while (s[length] != 0)
+		{
+			length++;
+		}
+		sbyte* c = (sbyte*)@new((uint)length + 1);
+		Buffer.MemoryCopy(s, c, length, length);
+		*(int*)str = (int)c;
 		return str;
 	}
 

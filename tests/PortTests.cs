@@ -9,6 +9,14 @@ public unsafe class PortTests
 		Assert.Equal("odometry", new string(Module1.GetName(port)));
 		Assert.Equal(8, Module1.GetBufferLength((RTC.ej*)port));
 		Assert.False(Module1.IsNew((RTC.ej*)port));
+		byte[] utf8 = System.Text.Encoding.UTF8.GetBytes("odométrie\0");
+		fixed (byte* name = utf8)
+		{
+			sbyte* kept = Module1.GetName(Module1.InitInPort((RTC.ei*)Module1.@new(44), (sbyte*)name, 8));
+			byte[] back = new byte[utf8.Length];
+			System.Runtime.InteropServices.Marshal.Copy((System.IntPtr)kept, back, 0, back.Length);
+			Assert.Equal(utf8, back);
+		}
 	}
 
 	[Fact]

@@ -58,10 +58,14 @@ public unsafe class ReferenceTests
 		RTC.ef* outPort = (RTC.ef*)Module1.@new(12);
 		RTC.eg* inPort = (RTC.eg*)Module1.@new(12);
 		*(int*)((nint)map + 4) = 1;
+		// Blocks that held an earlier object: the reference slots are built, not released.
+		int stale = NewReference(4);
+		*(int*)((nint)map + 8) = *(int*)((nint)outPort + 8) = *(int*)((nint)inPort + 8) = stale;
 		Module1.InitMapInfoConsumer(map);
 		Module1.InitOutPortAnyConsumer(outPort);
 		Module1.InitInPortAnyConsumer(inPort);
 		Assert.Equal(new[] { 0, 0, 0, 0 }, new[] { *(int*)((nint)map + 4), *(int*)((nint)map + 8), *(int*)((nint)outPort + 8), *(int*)((nint)inPort + 8) });
+		Assert.Equal(4, *(int*)stale);
 	}
 
 	[Fact]
