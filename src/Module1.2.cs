@@ -5,28 +5,28 @@ internal partial class Module1 {
     /// memory layout and must change if that layout does.
     /// </summary>
     internal static unsafe void DestroyLightweightRTObjectServant(POA_RTC.LightweightRTObject* servant) {
-        dnr((POA_RTC.LightweightRTObject*)((nint)servant + 8));
-        dnv((POA_RTC.ComponentAction*)((nint)servant + 60));
-        dkf((PortableServer.ServantBase*)((nint)servant + 56));
-        dof((RTC._impl_LightweightRTObject*)((nint)servant + 44));
-        drj((RTC._impl_ComponentAction*)((nint)servant + 36));
-        dke((omniServant*)((nint)servant + 8));
+        Destroy((POA_RTC.LightweightRTObject*)((nint)servant + 8));
+        Destroy((POA_RTC.ComponentAction*)((nint)servant + 60));
+        Destroy((PortableServer.ServantBase*)((nint)servant + 56));
+        Destroy((RTC._impl_LightweightRTObject*)((nint)servant + 44));
+        Destroy((RTC._impl_ComponentAction*)((nint)servant + 36));
+        Destroy((omniServant*)((nint)servant + 8));
     }
 
     internal static unsafe void DestroySdoSystemElementServant(POA_SDOPackage.SDOSystemElement* servant) {
-        dnz((POA_SDOPackage.SDOSystemElement*)((nint)servant + 8));
-        dkf((PortableServer.ServantBase*)((nint)servant + 48));
-        dne((SDOPackage._impl_SDOSystemElement*)((nint)servant + 36));
-        dke((omniServant*)((nint)servant + 8));
+        Destroy((POA_SDOPackage.SDOSystemElement*)((nint)servant + 8));
+        Destroy((PortableServer.ServantBase*)((nint)servant + 48));
+        Destroy((SDOPackage._impl_SDOSystemElement*)((nint)servant + 36));
+        Destroy((omniServant*)((nint)servant + 8));
     }
 
     internal static unsafe void DestroySdoServant(POA_SDOPackage.SDO* servant) {
-        dny((POA_SDOPackage.SDO*)((nint)servant + 8));
-        dnz((POA_SDOPackage.SDOSystemElement*)((nint)servant + 60));
-        dkf((PortableServer.ServantBase*)((nint)servant + 56));
-        dnc((SDOPackage._impl_SDO*)((nint)servant + 44));
-        dne((SDOPackage._impl_SDOSystemElement*)((nint)servant + 36));
-        dke((omniServant*)((nint)servant + 8));
+        Destroy((POA_SDOPackage.SDO*)((nint)servant + 8));
+        Destroy((POA_SDOPackage.SDOSystemElement*)((nint)servant + 60));
+        Destroy((PortableServer.ServantBase*)((nint)servant + 56));
+        Destroy((SDOPackage._impl_SDO*)((nint)servant + 44));
+        Destroy((SDOPackage._impl_SDOSystemElement*)((nint)servant + 36));
+        Destroy((omniServant*)((nint)servant + 8));
     }
 
     /// <summary>
@@ -34,34 +34,34 @@ internal partial class Module1 {
     /// implementation bases follow, and omniServant at +8 is last.
     /// </summary>
     internal static unsafe void DestroyRTObjectServant(POA_RTC.RTObject* servant) {
-        dnp((POA_RTC.RTObject*)((nint)servant + 8));
-        dny((POA_SDOPackage.SDO*)((nint)servant + 96));
-        dnz((POA_SDOPackage.SDOSystemElement*)((nint)servant + 92));
-        dnr((POA_RTC.LightweightRTObject*)((nint)servant + 88));
-        dnv((POA_RTC.ComponentAction*)((nint)servant + 84));
-        dkf((PortableServer.ServantBase*)((nint)servant + 80));
-        dot((RTC._impl_RTObject*)((nint)servant + 68));
-        dnc((SDOPackage._impl_SDO*)((nint)servant + 60));
-        dne((SDOPackage._impl_SDOSystemElement*)((nint)servant + 52));
-        dof((RTC._impl_LightweightRTObject*)((nint)servant + 44));
-        drj((RTC._impl_ComponentAction*)((nint)servant + 36));
-        dke((omniServant*)((nint)servant + 8));
+        Destroy((POA_RTC.RTObject*)((nint)servant + 8));
+        Destroy((POA_SDOPackage.SDO*)((nint)servant + 96));
+        Destroy((POA_SDOPackage.SDOSystemElement*)((nint)servant + 92));
+        Destroy((POA_RTC.LightweightRTObject*)((nint)servant + 88));
+        Destroy((POA_RTC.ComponentAction*)((nint)servant + 84));
+        Destroy((PortableServer.ServantBase*)((nint)servant + 80));
+        Destroy((RTC._impl_RTObject*)((nint)servant + 68));
+        Destroy((SDOPackage._impl_SDO*)((nint)servant + 60));
+        Destroy((SDOPackage._impl_SDOSystemElement*)((nint)servant + 52));
+        Destroy((RTC._impl_LightweightRTObject*)((nint)servant + 44));
+        Destroy((RTC._impl_ComponentAction*)((nint)servant + 36));
+        Destroy((omniServant*)((nint)servant + 8));
     }
 
     internal static unsafe void DestroyDataFlowComponentActionServant(POA_RTC.DataFlowComponentAction* servant) {
-        dnu((POA_RTC.DataFlowComponentAction*)((nint)servant + 8));
-        dkf((PortableServer.ServantBase*)((nint)servant + 48));
-        drh((RTC._impl_DataFlowComponentAction*)((nint)servant + 36));
-        dke((omniServant*)((nint)servant + 8));
+        Destroy((POA_RTC.DataFlowComponentAction*)((nint)servant + 8));
+        Destroy((PortableServer.ServantBase*)((nint)servant + 48));
+        Destroy((RTC._impl_DataFlowComponentAction*)((nint)servant + 36));
+        Destroy((omniServant*)((nint)servant + 8));
     }
 
     internal static unsafe void DestroyDataFlowParticipantServant(POA_RTC.DataFlowParticipant* servant) {
-        dns((POA_RTC.DataFlowParticipant*)((nint)servant + 8));
-        dnu((POA_RTC.DataFlowComponentAction*)((nint)servant + 56));
-        dkf((PortableServer.ServantBase*)((nint)servant + 52));
-        dri((RTC._impl_DataFlowParticipant*)((nint)servant + 40));
-        drh((RTC._impl_DataFlowComponentAction*)((nint)servant + 36));
-        dke((omniServant*)((nint)servant + 8));
+        Destroy((POA_RTC.DataFlowParticipant*)((nint)servant + 8));
+        Destroy((POA_RTC.DataFlowComponentAction*)((nint)servant + 56));
+        Destroy((PortableServer.ServantBase*)((nint)servant + 52));
+        Destroy((RTC._impl_DataFlowParticipant*)((nint)servant + 40));
+        Destroy((RTC._impl_DataFlowComponentAction*)((nint)servant + 36));
+        Destroy((omniServant*)((nint)servant + 8));
     }
 
     /// <summary>
@@ -69,35 +69,35 @@ internal partial class Module1 {
     /// +96, then the implementation bases from +84 down to +36, and omniServant last.
     /// </summary>
     internal static unsafe void DestroyDataFlowComponentServant(POA_RTC.DataFlowComponent* servant) {
-        dnt((POA_RTC.DataFlowComponent*)((nint)servant + 8));
-        dns((POA_RTC.DataFlowParticipant*)((nint)servant + 124));
-        dnu((POA_RTC.DataFlowComponentAction*)((nint)servant + 120));
-        dnp((POA_RTC.RTObject*)((nint)servant + 116));
-        dny((POA_SDOPackage.SDO*)((nint)servant + 112));
-        dnz((POA_SDOPackage.SDOSystemElement*)((nint)servant + 108));
-        dnr((POA_RTC.LightweightRTObject*)((nint)servant + 104));
-        dnv((POA_RTC.ComponentAction*)((nint)servant + 100));
-        dkf((PortableServer.ServantBase*)((nint)servant + 96));
-        don((RTC._impl_DataFlowComponent*)((nint)servant + 84));
-        dri((RTC._impl_DataFlowParticipant*)((nint)servant + 80));
-        drh((RTC._impl_DataFlowComponentAction*)((nint)servant + 76));
-        dot((RTC._impl_RTObject*)((nint)servant + 68));
-        dnc((SDOPackage._impl_SDO*)((nint)servant + 60));
-        dne((SDOPackage._impl_SDOSystemElement*)((nint)servant + 52));
-        dof((RTC._impl_LightweightRTObject*)((nint)servant + 44));
-        drj((RTC._impl_ComponentAction*)((nint)servant + 36));
-        dke((omniServant*)((nint)servant + 8));
+        Destroy((POA_RTC.DataFlowComponent*)((nint)servant + 8));
+        Destroy((POA_RTC.DataFlowParticipant*)((nint)servant + 124));
+        Destroy((POA_RTC.DataFlowComponentAction*)((nint)servant + 120));
+        Destroy((POA_RTC.RTObject*)((nint)servant + 116));
+        Destroy((POA_SDOPackage.SDO*)((nint)servant + 112));
+        Destroy((POA_SDOPackage.SDOSystemElement*)((nint)servant + 108));
+        Destroy((POA_RTC.LightweightRTObject*)((nint)servant + 104));
+        Destroy((POA_RTC.ComponentAction*)((nint)servant + 100));
+        Destroy((PortableServer.ServantBase*)((nint)servant + 96));
+        Destroy((RTC._impl_DataFlowComponent*)((nint)servant + 84));
+        Destroy((RTC._impl_DataFlowParticipant*)((nint)servant + 80));
+        Destroy((RTC._impl_DataFlowComponentAction*)((nint)servant + 76));
+        Destroy((RTC._impl_RTObject*)((nint)servant + 68));
+        Destroy((SDOPackage._impl_SDO*)((nint)servant + 60));
+        Destroy((SDOPackage._impl_SDOSystemElement*)((nint)servant + 52));
+        Destroy((RTC._impl_LightweightRTObject*)((nint)servant + 44));
+        Destroy((RTC._impl_ComponentAction*)((nint)servant + 36));
+        Destroy((omniServant*)((nint)servant + 8));
     }
 
     /// <summary>
-    /// The component pointer is stored in the static field before the thread starts, so f sees it
+    /// The component pointer is stored in the static field before the thread starts, so RunForm sees it
     /// from its first instruction. The method returns RTC_OK without waiting for the window, and
     /// each activation starts another thread.
     /// </summary>
     internal static unsafe RTC.ReturnCode_t OnActivated(UsageSample* component, int ec_id) {
         System.Threading.Thread formThread = null;
         sample = component;
-        formThread = new System.Threading.Thread(new System.Threading.ThreadStart(f));
+        formThread = new System.Threading.Thread(new System.Threading.ThreadStart(RunForm));
         formThread.Start();
         RTC.ReturnCode_t result = RTC.ReturnCode_t.RTC_OK;
         return result;
@@ -116,7 +116,7 @@ internal partial class Module1 {
     /// index 2 maps to data + 48. An index equal to or past the length goes to
     /// _CORBA_bound_check_error first.
     /// </summary>
-    internal static unsafe SDOPackage.NameValue* NameValueAt(ec* list, uint index_) {
+    internal static unsafe SDOPackage.NameValue* NameValueAt(NameValueSeq* list, uint index_) {
         if (index_ >= (uint)(*(int*)((nint)list + 4))) {
             _CORBA_bound_check_error();
         }
@@ -124,48 +124,48 @@ internal partial class Module1 {
         return element;
     }
 
-    internal static unsafe void InitOutPortAnyConsumer(RTC.ef* consumer) {
+    internal static unsafe void InitOutPortAnyConsumer(RTC.OutPortAnyConsumer* consumer) {
         // The base consumer part is built first; the object reference slot at +8 is then set from
-        // doe.
-        ceo((RTC.CorbaConsumerBase*)consumer);
-        InitOutPortAnyRef((ey*)((nint)consumer + 8));
-        AssignOutPortAnyRef((ey*)((nint)consumer + 8), doe());
+        // OutPortAnyNil.
+        InitCorbaConsumerBase((RTC.CorbaConsumerBase*)consumer);
+        InitOutPortAnyRef((OutPortAnyRef*)((nint)consumer + 8));
+        AssignOutPortAnyRef((OutPortAnyRef*)((nint)consumer + 8), OutPortAnyNil());
     }
 
-    internal static unsafe void InitInPortAnyConsumer(RTC.eg* consumer) {
-        // The base part is built first; the reference slot at +8 is then set from dqs.
-        ceo((RTC.CorbaConsumerBase*)consumer);
-        InitInPortAnyRef((ex*)((nint)consumer + 8));
-        AssignInPortAnyRef((ex*)((nint)consumer + 8), dqs());
+    internal static unsafe void InitInPortAnyConsumer(RTC.InPortAnyConsumer* consumer) {
+        // The base part is built first; the reference slot at +8 is then set from InPortAnyNil.
+        InitCorbaConsumerBase((RTC.CorbaConsumerBase*)consumer);
+        InitInPortAnyRef((InPortAnyRef*)((nint)consumer + 8));
+        AssignInPortAnyRef((InPortAnyRef*)((nint)consumer + 8), InPortAnyNil());
     }
 
-    internal static unsafe sbyte* GetName(RTC.ei* port) {
+    internal static unsafe sbyte* GetName(RTC.TimedOdometryInPort* port) {
         // Returns the name held in the string member at +40.
-        sbyte* name = dmc((std.dv*)((nint)port + 40));
+        sbyte* name = GetCString((std.basic_string*)((nint)port + 40));
         return name;
     }
 
-    internal static unsafe void SetValue(RTC.ei* port, RTC.TimedOdometry* value) {
+    internal static unsafe void SetValue(RTC.TimedOdometryInPort* port, RTC.TimedOdometry* value) {
     }
 
     /// <summary>
     /// Returns the slot count at +4, which Put uses as the wrap divisor.
     /// </summary>
-    internal static unsafe int GetBufferLength(RTC.ej* buffer) {
+    internal static unsafe int GetBufferLength(RTC.TimedOdometryRingBuffer* buffer) {
         int length = *(int*)((nint)buffer + 4);
         return length;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsFull(RTC.ej* buffer) {
+    internal static unsafe bool IsFull(RTC.TimedOdometryRingBuffer* buffer) {
         bool full = false;
         return full;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsNew(RTC.ej* buffer) {
+    internal static unsafe bool IsNew(RTC.TimedOdometryRingBuffer* buffer) {
         int isNew;
-        if (!cfo(buffer)) {
+        if (!IsEmpty(buffer)) {
             isNew = 1;
         } else {
             isNew = 0;
@@ -180,8 +180,8 @@ internal partial class Module1 {
     /// a length of 8 and a write index of 7, slot 7 is written, the read index becomes 7 and the
     /// write index wraps to 0. A length of zero makes the modulo throw DivideByZeroException.
     /// </summary>
-    internal static unsafe void Put(RTC.ej* buffer, RTC.TimedOdometry* data) {
-        cob(BufferElementAt((std.fa*)((nint)buffer + 16), (uint)(*(int*)((nint)buffer + 8))), data);
+    internal static unsafe void Put(RTC.TimedOdometryRingBuffer* buffer, RTC.TimedOdometry* data) {
+        WriteBufferElement(BufferElementAt((std.BufferVector*)((nint)buffer + 16), (uint)(*(int*)((nint)buffer + 8))), data);
         *(int*)((nint)buffer + 12) = *(int*)((nint)buffer + 8);
         *(int*)((nint)buffer + 8) = *(int*)((nint)buffer + 8) + 1;
         *(int*)((nint)buffer + 8) = *(int*)((nint)buffer + 8) % *(int*)((nint)buffer + 4);
@@ -191,8 +191,8 @@ internal partial class Module1 {
     /// Reads the slot the read index (+12) points at, which is the slot most recently written by
     /// Put. ReadBufferElement clears the byte at offset 32 of that slot before handing it out.
     /// </summary>
-    internal static unsafe RTC.TimedOdometry* Get(RTC.ej* buffer) {
-        RTC.TimedOdometry* data = ReadBufferElement(BufferElementAt((std.fa*)((nint)buffer + 16), (uint)(*(int*)((nint)buffer + 12))));
+    internal static unsafe RTC.TimedOdometry* Get(RTC.TimedOdometryRingBuffer* buffer) {
+        RTC.TimedOdometry* data = ReadBufferElement(BufferElementAt((std.BufferVector*)((nint)buffer + 16), (uint)(*(int*)((nint)buffer + 12))));
         return data;
     }
 
@@ -200,20 +200,20 @@ internal partial class Module1 {
     /// Same slot as Get, but the byte at offset 32 is left untouched, so reading through this
     /// pointer does not change what IsNew reports.
     /// </summary>
-    internal static unsafe RTC.TimedOdometry* GetRef(RTC.ej* buffer) {
-        RTC.TimedOdometry* data = (RTC.TimedOdometry*)BufferElementAt((std.fa*)((nint)buffer + 16), (uint)(*(int*)((nint)buffer + 12)));
+    internal static unsafe RTC.TimedOdometry* GetRef(RTC.TimedOdometryRingBuffer* buffer) {
+        RTC.TimedOdometry* data = (RTC.TimedOdometry*)BufferElementAt((std.BufferVector*)((nint)buffer + 16), (uint)(*(int*)((nint)buffer + 12)));
         return data;
     }
 
-    internal static unsafe void InitMapInfoConsumer(RTC.en* consumer) {
-        // The base part is built first; the MapInfo reference slot at +8 is then set from bln.
-        ceo((RTC.CorbaConsumerBase*)consumer);
-        InitMapInfoRef((fb*)((nint)consumer + 8));
-        AssignMapInfoRef((fb*)((nint)consumer + 8), bln());
+    internal static unsafe void InitMapInfoConsumer(RTC.MapInfoConsumer* consumer) {
+        // The base part is built first; the MapInfo reference slot at +8 is then set from MapInfoNil.
+        InitCorbaConsumerBase((RTC.CorbaConsumerBase*)consumer);
+        InitMapInfoRef((MapInfoRef*)((nint)consumer + 8));
+        AssignMapInfoRef((MapInfoRef*)((nint)consumer + 8), MapInfoNil());
     }
 
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe gh* AllocateFormHandle(gh* root) {
+    internal static unsafe FormHandle* AllocateFormHandle(FormHandle* root) {
         // Allocates a normal handle with no target; AssignForm fills the target in later. The
         // handle is kept as a 32-bit int at root, which only holds a full handle value in a 32-bit
         // process.
@@ -223,7 +223,7 @@ internal partial class Module1 {
     }
 
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void FreeFormHandle(gh* root) {
+    internal static unsafe void FreeFormHandle(FormHandle* root) {
         nint handlePointer = new System.IntPtr(*(int*)root);
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePointer;
         handle.Free();
@@ -231,8 +231,8 @@ internal partial class Module1 {
     }
 
     [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe gh* AssignForm(gh* root, UsageSampleComp.MyForm t) {
-        gh* result;
+    internal static unsafe FormHandle* AssignForm(FormHandle* root, UsageSampleComp.MyForm t) {
+        FormHandle* result;
         nint handlePointer = new System.IntPtr(*(int*)root);
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePointer;
         handle.Target = (object)t;
@@ -243,7 +243,7 @@ internal partial class Module1 {
     /// <summary>
     /// Returns null when no form has been assigned yet, since the handle starts with a null target.
     /// </summary>
-    internal static unsafe UsageSampleComp.MyForm GetForm(gh* root) {
+    internal static unsafe UsageSampleComp.MyForm GetForm(FormHandle* root) {
         UsageSampleComp.MyForm form;
         nint handlePointer = new System.IntPtr(*(int*)root);
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePointer;
@@ -251,7 +251,7 @@ internal partial class Module1 {
         return form;
     }
 
-    internal static unsafe UsageSampleComp.MyForm GetFormTarget(gh* root) {
+    internal static unsafe UsageSampleComp.MyForm GetFormTarget(FormHandle* root) {
         UsageSampleComp.MyForm form;
         nint handlePointer = new System.IntPtr(*(int*)root);
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePointer;
@@ -259,53 +259,53 @@ internal partial class Module1 {
         return form;
     }
 
-    internal static unsafe void DestroyList(std.eq* list) {
-        cnv((std.ez*)list);
+    internal static unsafe void DestroyList(std.List* list) {
+        Destroy((std.ListBase*)list);
     }
 
-    internal static unsafe void ReleaseInPortAnyRef(ex* reference) {
-        drb(*(int*)reference);
+    internal static unsafe void ReleaseInPortAnyRef(InPortAnyRef* reference) {
+        InPortAnyHelperRelease(*(int*)reference);
     }
 
     /// <summary>
-    /// The previous reference goes to drb before the new pointer is stored, so the slot takes over
-    /// the caller's reference to p. Passing the pointer already stored would hand it to drb before
+    /// The previous reference goes to InPortAnyHelperRelease before the new pointer is stored, so the slot takes over
+    /// the caller's reference to p. Passing the pointer already stored would hand it to InPortAnyHelperRelease before
     /// it is stored again.
     /// </summary>
-    internal static unsafe ex* AssignInPortAnyRef(ex* reference, RTC._objref_InPortAny* p) {
-        drb(*(int*)reference);
+    internal static unsafe InPortAnyRef* AssignInPortAnyRef(InPortAnyRef* reference, RTC._objref_InPortAny* p) {
+        InPortAnyHelperRelease(*(int*)reference);
         *(int*)reference = (int)p;
-        ex* result = reference;
+        InPortAnyRef* result = reference;
         return result;
     }
 
-    internal static unsafe RTC._objref_InPortAny* GetInPortAnyRef(ex* reference) {
+    internal static unsafe RTC._objref_InPortAny* GetInPortAnyRef(InPortAnyRef* reference) {
         RTC._objref_InPortAny* objref = (RTC._objref_InPortAny*)*(int*)reference;
         return objref;
     }
 
-    internal static unsafe void ReleaseOutPortAnyRef(ey* reference) {
-        dox(*(int*)reference);
+    internal static unsafe void ReleaseOutPortAnyRef(OutPortAnyRef* reference) {
+        OutPortAnyHelperRelease(*(int*)reference);
     }
 
     /// <summary>
-    /// Releases the old reference with dox, then stores p. The same ownership rule applies as for
+    /// Releases the old reference with OutPortAnyHelperRelease, then stores p. The same ownership rule applies as for
     /// the InPortAny slot.
     /// </summary>
-    internal static unsafe ey* AssignOutPortAnyRef(ey* reference, RTC._objref_OutPortAny* p) {
-        dox(*(int*)reference);
+    internal static unsafe OutPortAnyRef* AssignOutPortAnyRef(OutPortAnyRef* reference, RTC._objref_OutPortAny* p) {
+        OutPortAnyHelperRelease(*(int*)reference);
         *(int*)reference = (int)p;
-        ey* result = reference;
+        OutPortAnyRef* result = reference;
         return result;
     }
 
-    internal static unsafe RTC._objref_OutPortAny* GetOutPortAnyRef(ey* reference) {
+    internal static unsafe RTC._objref_OutPortAny* GetOutPortAnyRef(OutPortAnyRef* reference) {
         RTC._objref_OutPortAny* objref = (RTC._objref_OutPortAny*)*(int*)reference;
         return objref;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool BuyPublisherVector(std.eh* vector, uint _Capacity) {
+    internal static unsafe bool BuyPublisherVector(std.PublisherVector* vector, uint _Capacity) {
         *(int*)((nint)vector + 12) = 0;
         *(int*)((nint)vector + 16) = 0;
         *(int*)((nint)vector + 20) = 0;
@@ -314,9 +314,9 @@ internal partial class Module1 {
             bought = false;
         } else {
             if (PublisherVectorMaxSize(vector) < _Capacity) {
-                cog();
+                ThrowPublisherVectorLengthError();
             } else {
-                *(int*)((nint)vector + 12) = (int)AllocatePublishers((std.ep*)((nint)vector + 8), _Capacity);
+                *(int*)((nint)vector + 12) = (int)AllocatePublishers((std.PublisherAllocator*)((nint)vector + 8), _Capacity);
                 *(int*)((nint)vector + 16) = *(int*)((nint)vector + 12);
                 *(int*)((nint)vector + 20) = *(int*)((nint)vector + 12) + (int)_Capacity * 4;
             }
@@ -325,39 +325,39 @@ internal partial class Module1 {
         return bought;
     }
 
-    internal static unsafe std.ep* InitPublisherAllocator(std.ep* allocator) {
+    internal static unsafe std.PublisherAllocator* InitPublisherAllocator(std.PublisherAllocator* allocator) {
         return allocator;
     }
 
     /// <summary>
     /// Slots are 40 bytes apart, starting at the vector's first pointer (+12). Position 3 maps to
-    /// first + 120. Any position at or past the count from cgx goes to _invalid_parameter_noinfo
+    /// first + 120. Any position at or past the count from BufferVectorSize goes to _invalid_parameter_noinfo
     /// before the address is formed.
     /// </summary>
-    internal static unsafe RTC.ej.ek* BufferElementAt(std.fa* vector, uint _Pos) {
-        if (_Pos >= cgx(vector)) {
+    internal static unsafe RTC.TimedOdometryRingBuffer.Element* BufferElementAt(std.BufferVector* vector, uint _Pos) {
+        if (_Pos >= BufferVectorSize(vector)) {
             _invalid_parameter_noinfo();
         }
-        RTC.ej.ek* element = (RTC.ej.ek*)(*(int*)((nint)vector + 12) + (int)(_Pos * 40u));
+        RTC.TimedOdometryRingBuffer.Element* element = (RTC.TimedOdometryRingBuffer.Element*)(*(int*)((nint)vector + 12) + (int)(_Pos * 40u));
         return element;
     }
 
-    internal static unsafe fb* InitMapInfoRef(fb* reference) {
-        *(int*)reference = ble();
+    internal static unsafe MapInfoRef* InitMapInfoRef(MapInfoRef* reference) {
+        *(int*)reference = MapInfoHelperNil();
         return reference;
     }
 
-    internal static unsafe void ReleaseMapInfoRef(fb* reference) {
-        blg(*(int*)reference);
+    internal static unsafe void ReleaseMapInfoRef(MapInfoRef* reference) {
+        MapInfoHelperRelease(*(int*)reference);
     }
 
     /// <summary>
-    /// Same release-then-store order, using blg for MapInfo references.
+    /// Same release-then-store order, using MapInfoHelperRelease for MapInfo references.
     /// </summary>
-    internal static unsafe fb* AssignMapInfoRef(fb* reference, _objref_MapInfo* p) {
-        blg(*(int*)reference);
+    internal static unsafe MapInfoRef* AssignMapInfoRef(MapInfoRef* reference, _objref_MapInfo* p) {
+        MapInfoHelperRelease(*(int*)reference);
         *(int*)reference = (int)p;
-        fb* result = reference;
+        MapInfoRef* result = reference;
         return result;
     }
 
@@ -365,23 +365,23 @@ internal partial class Module1 {
     /// The element starts with the TimedOdometry payload, so the slot pointer itself is returned.
     /// The flag byte at offset 32 sits after the payload and is set to zero on every read.
     /// </summary>
-    internal static unsafe RTC.TimedOdometry* ReadBufferElement(RTC.ej.ek* element) {
+    internal static unsafe RTC.TimedOdometry* ReadBufferElement(RTC.TimedOdometryRingBuffer.Element* element) {
         *(sbyte*)((nint)element + 32) = 0;
         RTC.TimedOdometry* data = (RTC.TimedOdometry*)element;
         return data;
     }
 
-    internal static unsafe void DestroyContainer(std.fe* container) {
-        com((std.fg*)container);
+    internal static unsafe void DestroyContainer(std.Container* container) {
+        Destroy((std.ContainerBase*)container);
     }
 
-    internal static unsafe uint PublisherVectorMaxSize(std.eh* vector) {
-        uint maxSize = PublisherAllocatorMaxSize((std.ep*)((nint)vector + 8));
+    internal static unsafe uint PublisherVectorMaxSize(std.PublisherVector* vector) {
+        uint maxSize = PublisherAllocatorMaxSize((std.PublisherAllocator*)((nint)vector + 8));
         return maxSize;
     }
 
-    internal static unsafe RTC.OutPortBase.Publisher** AllocatePublishers(std.ep* allocator, uint _Count) {
-        RTC.OutPortBase.Publisher** publishers = cpu(_Count, 0);
+    internal static unsafe RTC.OutPortBase.Publisher** AllocatePublishers(std.PublisherAllocator* allocator, uint _Count) {
+        RTC.OutPortBase.Publisher** publishers = NewPublishers(_Count, 0);
         return publishers;
     }
 
@@ -390,10 +390,10 @@ internal partial class Module1 {
     /// returned. All three pointers are then zeroed, so a second call finds first null and does
     /// nothing.
     /// </summary>
-    internal static unsafe void TidyBufferVector(std.fa* vector) {
+    internal static unsafe void TidyBufferVector(std.BufferVector* vector) {
         if (*(int*)((nint)vector + 12) != 0) {
-            DestroyBufferElements(vector, (RTC.ej.ek*)*(int*)((nint)vector + 12), (RTC.ej.ek*)*(int*)((nint)vector + 16));
-            DeallocateBufferElements((std.fj*)((nint)vector + 8), (RTC.ej.ek*)*(int*)((nint)vector + 12), (uint)((*(int*)((nint)vector + 20) - *(int*)((nint)vector + 12)) / 40));
+            DestroyBufferElements(vector, (RTC.TimedOdometryRingBuffer.Element*)*(int*)((nint)vector + 12), (RTC.TimedOdometryRingBuffer.Element*)*(int*)((nint)vector + 16));
+            DeallocateBufferElements((std.BufferAllocator*)((nint)vector + 8), (RTC.TimedOdometryRingBuffer.Element*)*(int*)((nint)vector + 12), (uint)((*(int*)((nint)vector + 20) - *(int*)((nint)vector + 12)) / 40));
         }
         *(int*)((nint)vector + 12) = 0;
         *(int*)((nint)vector + 16) = 0;
@@ -404,7 +404,7 @@ internal partial class Module1 {
     /// 1073741823 is 4294967295 divided by 4, rounded down. That is the most 4-byte pointers whose
     /// total size fits in 32 bits.
     /// </summary>
-    internal static unsafe uint PublisherAllocatorMaxSize(std.ep* allocator) {
+    internal static unsafe uint PublisherAllocatorMaxSize(std.PublisherAllocator* allocator) {
         uint count = 1073741823u;
         uint limited;
         if (0u < count) {
@@ -417,7 +417,7 @@ internal partial class Module1 {
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool BuyBufferVector(std.fa* vector, uint _Capacity) {
+    internal static unsafe bool BuyBufferVector(std.BufferVector* vector, uint _Capacity) {
         *(int*)((nint)vector + 12) = 0;
         *(int*)((nint)vector + 16) = 0;
         *(int*)((nint)vector + 20) = 0;
@@ -426,9 +426,9 @@ internal partial class Module1 {
             bought = false;
         } else {
             if (BufferVectorMaxSize(vector) < _Capacity) {
-                coz();
+                ThrowBufferVectorLengthError();
             } else {
-                *(int*)((nint)vector + 12) = (int)AllocateBufferElements((std.fj*)((nint)vector + 8), _Capacity);
+                *(int*)((nint)vector + 12) = (int)AllocateBufferElements((std.BufferAllocator*)((nint)vector + 8), _Capacity);
                 *(int*)((nint)vector + 16) = *(int*)((nint)vector + 12);
                 *(int*)((nint)vector + 20) = *(int*)((nint)vector + 12) + (int)_Capacity * 40;
             }
@@ -437,48 +437,48 @@ internal partial class Module1 {
         return bought;
     }
 
-    internal static unsafe void DestroyBufferElements(std.fa* vector, RTC.ej.ek* _First, RTC.ej.ek* _Last) {
-        cpv(_First, _Last, (std.fj*)((nint)vector + 8));
+    internal static unsafe void DestroyBufferElements(std.BufferVector* vector, RTC.TimedOdometryRingBuffer.Element* _First, RTC.TimedOdometryRingBuffer.Element* _Last) {
+        DestroyBufferElementRange(_First, _Last, (std.BufferAllocator*)((nint)vector + 8));
     }
 
-    internal static unsafe std.fj* InitBufferAllocator(std.fj* allocator) {
+    internal static unsafe std.BufferAllocator* InitBufferAllocator(std.BufferAllocator* allocator) {
         return allocator;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.fj* InitBufferAllocator(std.fj* allocator, std.fj* other) {
+    internal static unsafe std.BufferAllocator* InitBufferAllocator(std.BufferAllocator* allocator, std.BufferAllocator* other) {
         return allocator;
     }
 
     /// <summary>
     /// The block is freed with delete; the element count is not used.
     /// </summary>
-    internal static unsafe void DeallocateBufferElements(std.fj* allocator, RTC.ej.ek* _Ptr, uint count) {
+    internal static unsafe void DeallocateBufferElements(std.BufferAllocator* allocator, RTC.TimedOdometryRingBuffer.Element* _Ptr, uint count) {
         delete((void*)_Ptr);
     }
 
     /// <summary>
     /// The iterator is bound to this vector, so its range checks use this vector's first and last.
     /// </summary>
-    internal static unsafe std.gi* BufferVectorBegin(std.fa* vector, std.gi* iterator) {
-        InitBufferIterator(iterator, (RTC.ej.ek*)*(int*)((nint)vector + 12), (std._Container_base_aux*)vector);
-        std.gi* result = iterator;
+    internal static unsafe std.BufferIterator* BufferVectorBegin(std.BufferVector* vector, std.BufferIterator* iterator) {
+        InitBufferIterator(iterator, (RTC.TimedOdometryRingBuffer.Element*)*(int*)((nint)vector + 12), (std._Container_base_aux*)vector);
+        std.BufferIterator* result = iterator;
         return result;
     }
 
-    internal static unsafe std.gi* BufferVectorEnd(std.fa* vector, std.gi* iterator) {
-        InitBufferIterator(iterator, (RTC.ej.ek*)*(int*)((nint)vector + 16), (std._Container_base_aux*)vector);
-        std.gi* result = iterator;
+    internal static unsafe std.BufferIterator* BufferVectorEnd(std.BufferVector* vector, std.BufferIterator* iterator) {
+        InitBufferIterator(iterator, (RTC.TimedOdometryRingBuffer.Element*)*(int*)((nint)vector + 16), (std._Container_base_aux*)vector);
+        std.BufferIterator* result = iterator;
         return result;
     }
 
-    internal static unsafe uint BufferVectorMaxSize(std.fa* vector) {
-        uint maxSize = BufferAllocatorMaxSize((std.fj*)((nint)vector + 8));
+    internal static unsafe uint BufferVectorMaxSize(std.BufferVector* vector) {
+        uint maxSize = BufferAllocatorMaxSize((std.BufferAllocator*)((nint)vector + 8));
         return maxSize;
     }
 
-    internal static unsafe RTC.ej.ek* AllocateBufferElements(std.fj* allocator, uint _Count) {
-        RTC.ej.ek* elements = cqb(_Count, 0);
+    internal static unsafe RTC.TimedOdometryRingBuffer.Element* AllocateBufferElements(std.BufferAllocator* allocator, uint _Count) {
+        RTC.TimedOdometryRingBuffer.Element* elements = NewBufferElements(_Count, 0);
         return elements;
     }
 
@@ -486,7 +486,7 @@ internal partial class Module1 {
     /// A null first pointer means no storage, so capacity is 0. Otherwise capacity is the byte span
     /// from first to end of storage divided by 40: a 400-byte span holds 10 slots.
     /// </summary>
-    internal static unsafe uint BufferVectorCapacity(std.fa* vector) {
+    internal static unsafe uint BufferVectorCapacity(std.BufferVector* vector) {
         int count;
         if (*(int*)((nint)vector + 12) == 0) {
             count = 0;
@@ -500,9 +500,9 @@ internal partial class Module1 {
     /// <summary>
     /// Returns one past the last filled slot: filling 5 slots from p returns p + 200.
     /// </summary>
-    internal static unsafe RTC.ej.ek* FillBufferElements(std.fa* vector, RTC.ej.ek* _Ptr, uint _Count, RTC.ej.ek* _Val) {
-        cqc(_Ptr, _Count, _Val, (std.fj*)((nint)vector + 8));
-        RTC.ej.ek* end = (RTC.ej.ek*)((nint)_Ptr + (int)(_Count * 40u));
+    internal static unsafe RTC.TimedOdometryRingBuffer.Element* FillBufferElements(std.BufferVector* vector, RTC.TimedOdometryRingBuffer.Element* _Ptr, uint _Count, RTC.TimedOdometryRingBuffer.Element* _Val) {
+        UninitializedFillElements(_Ptr, _Count, _Val, (std.BufferAllocator*)((nint)vector + 8));
+        RTC.TimedOdometryRingBuffer.Element* end = (RTC.TimedOdometryRingBuffer.Element*)((nint)_Ptr + (int)(_Count * 40u));
         return end;
     }
 
@@ -510,7 +510,7 @@ internal partial class Module1 {
     /// 107374182 is 4294967295 divided by 40, rounded down. That is the most 40-byte slots whose
     /// total size still fits in 32 bits. The fallback to 1 only applies when the quotient is zero.
     /// </summary>
-    internal static unsafe uint BufferAllocatorMaxSize(std.fj* allocator) {
+    internal static unsafe uint BufferAllocatorMaxSize(std.BufferAllocator* allocator) {
         uint count = 107374182u;
         uint limited;
         if (0u < count) {
@@ -522,19 +522,19 @@ internal partial class Module1 {
         return maxSize;
     }
 
-    internal static unsafe std.gi* InitBufferIterator(std.gi* iterator, RTC.ej.ek* _Ptr, std._Container_base_aux* _Pvector) {
-        InitBufferConstIterator((std.ga*)iterator, _Ptr, _Pvector);
+    internal static unsafe std.BufferIterator* InitBufferIterator(std.BufferIterator* iterator, RTC.TimedOdometryRingBuffer.Element* _Ptr, std._Container_base_aux* _Pvector) {
+        InitBufferConstIterator((std.BufferConstIterator*)iterator, _Ptr, _Pvector);
         return iterator;
     }
 
-    internal static unsafe std.gi* AdvanceBufferIterator(std.gi* iterator, int _Off) {
-        AdvanceBufferConstIterator((std.ga*)iterator, _Off);
-        std.gi* result = iterator;
+    internal static unsafe std.BufferIterator* AdvanceBufferIterator(std.BufferIterator* iterator, int _Off) {
+        AdvanceBufferConstIterator((std.BufferConstIterator*)iterator, _Off);
+        std.BufferIterator* result = iterator;
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool BufferIteratorNotEqual(std.ga* iterator, std.ga* _Right) {
+    internal static unsafe bool BufferIteratorNotEqual(std.BufferConstIterator* iterator, std.BufferConstIterator* _Right) {
         int notEqual;
         if (!BufferIteratorEqual(iterator, _Right)) {
             notEqual = 1;
@@ -549,36 +549,36 @@ internal partial class Module1 {
     /// The pointer must lie between the container's first (+12) and last (+16) inclusive; otherwise
     /// _invalid_parameter_noinfo runs. last itself is allowed, so End can be built.
     /// </summary>
-    internal static unsafe std.ga* InitBufferConstIterator(std.ga* iterator, RTC.ej.ek* _Ptr, std._Container_base_aux* _Pvector) {
-        InitRandomAccessIteratorBase((std.gj*)iterator);
+    internal static unsafe std.BufferConstIterator* InitBufferConstIterator(std.BufferConstIterator* iterator, RTC.TimedOdometryRingBuffer.Element* _Ptr, std._Container_base_aux* _Pvector) {
+        InitRandomAccessIteratorBase((std.RandomAccessIteratorBase*)iterator);
         if (_Pvector == null || (uint)(*(int*)((nint)_Pvector + 12)) > (nuint)(nint)_Ptr || !((nuint)(nint)_Ptr <= (uint)(*(int*)((nint)_Pvector + 16)))) {
             _invalid_parameter_noinfo();
         }
-        ceb((std._Iterator_base_aux*)iterator, _Pvector);
+        SetContainer((std._Iterator_base_aux*)iterator, _Pvector);
         *(int*)((nint)iterator + 4) = (int)_Ptr;
         return iterator;
     }
 
     /// <summary>
-    /// The iterator must be attached to a container (checked by ced). The moved position, 40 bytes
+    /// The iterator must be attached to a container (checked by HasContainer). The moved position, 40 bytes
     /// per step, must stay within [first, last]. The range is checked before the pointer at +4 is
     /// changed, so a rejected move leaves it where it was.
     /// </summary>
-    internal static unsafe std.ga* AdvanceBufferConstIterator(std.ga* iterator, int _Off) {
-        if (!ced((std._Iterator_base_aux*)iterator)) {
+    internal static unsafe std.BufferConstIterator* AdvanceBufferConstIterator(std.BufferConstIterator* iterator, int _Off) {
+        if (!HasContainer((std._Iterator_base_aux*)iterator)) {
             _invalid_parameter_noinfo();
         }
-        if ((uint)(*(int*)((nint)iterator + 4) + _Off * 40) > (uint)(*(int*)((nint)cec((std._Iterator_base_aux*)iterator) + 16)) || (uint)(*(int*)((nint)iterator + 4) + _Off * 40) < (uint)(*(int*)((nint)cec((std._Iterator_base_aux*)iterator) + 12))) {
+        if ((uint)(*(int*)((nint)iterator + 4) + _Off * 40) > (uint)(*(int*)((nint)GetContainer((std._Iterator_base_aux*)iterator) + 16)) || (uint)(*(int*)((nint)iterator + 4) + _Off * 40) < (uint)(*(int*)((nint)GetContainer((std._Iterator_base_aux*)iterator) + 12))) {
             _invalid_parameter_noinfo();
         }
         *(int*)((nint)iterator + 4) = *(int*)((nint)iterator + 4) + _Off * 40;
-        std.ga* result = iterator;
+        std.BufferConstIterator* result = iterator;
         return result;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool BufferIteratorEqual(std.ga* iterator, std.ga* _Right) {
-        if (!ced((std._Iterator_base_aux*)iterator) || !cjb((std._Iterator_base_aux*)iterator, (std._Iterator_base_aux*)_Right)) {
+    internal static unsafe bool BufferIteratorEqual(std.BufferConstIterator* iterator, std.BufferConstIterator* _Right) {
+        if (!HasContainer((std._Iterator_base_aux*)iterator) || !SameContainer((std._Iterator_base_aux*)iterator, (std._Iterator_base_aux*)_Right)) {
             _invalid_parameter_noinfo();
         }
         int equal;
@@ -591,48 +591,48 @@ internal partial class Module1 {
         return result;
     }
 
-    internal static unsafe std.gj* InitRandomAccessIteratorBase(std.gj* iterator) {
-        InitIteratorBase((std.gk*)iterator);
+    internal static unsafe std.RandomAccessIteratorBase* InitRandomAccessIteratorBase(std.RandomAccessIteratorBase* iterator) {
+        InitIteratorBase((std.IteratorBase*)iterator);
         return iterator;
     }
 
-    internal static unsafe std.gk* InitIteratorBase(std.gk* iterator) {
-        cea((std._Iterator_base_aux*)iterator);
+    internal static unsafe std.IteratorBase* InitIteratorBase(std.IteratorBase* iterator) {
+        InitIteratorBaseAux((std._Iterator_base_aux*)iterator);
         return iterator;
     }
 
-    internal static unsafe std.ff* ConvertPublisherAllocator(std.ff* allocator, std.ep* other) {
+    internal static unsafe std.ReboundAllocator* ConvertPublisherAllocator(std.ReboundAllocator* allocator, std.PublisherAllocator* other) {
         return allocator;
     }
 
-    internal static unsafe RTC.ej.ek* CopyBufferElements(std.fa* vector, RTC.ej.ek* _First, RTC.ej.ek* _Last, RTC.ej.ek* _Ptr) {
-        RTC.ej.ek* end = cqj(_First, _Last, _Ptr, (std.fj*)((nint)vector + 8));
+    internal static unsafe RTC.TimedOdometryRingBuffer.Element* CopyBufferElements(std.BufferVector* vector, RTC.TimedOdometryRingBuffer.Element* _First, RTC.TimedOdometryRingBuffer.Element* _Last, RTC.TimedOdometryRingBuffer.Element* _Ptr) {
+        RTC.TimedOdometryRingBuffer.Element* end = UninitializedCopyElements(_First, _Last, _Ptr, (std.BufferAllocator*)((nint)vector + 8));
         return end;
     }
 
-    internal static unsafe std.ff* ConvertBufferAllocator(std.ff* allocator, std.fj* other) {
+    internal static unsafe std.ReboundAllocator* ConvertBufferAllocator(std.ReboundAllocator* allocator, std.BufferAllocator* other) {
         return allocator;
     }
 
-    internal static unsafe std._Nonscalar_ptr_iterator_tag GetPointerCategory(RTC.ej.ek** first, RTC.ej.ek** second) {
+    internal static unsafe std._Nonscalar_ptr_iterator_tag GetPointerCategory(RTC.TimedOdometryRingBuffer.Element** first, RTC.TimedOdometryRingBuffer.Element** second) {
         std._Nonscalar_ptr_iterator_tag category, tag;
         category = tag;
         return category;
     }
 
-    internal static unsafe RTC.ej.ek* UncheckedBase(RTC.ej.ek** _It) {
-        RTC.ej.ek* element;
+    internal static unsafe RTC.TimedOdometryRingBuffer.Element* UncheckedBase(RTC.TimedOdometryRingBuffer.Element** _It) {
+        RTC.TimedOdometryRingBuffer.Element* element;
         std._Unchanged_checked_iterator_base_type_tag tag;
-        element = cqg(_It, tag);
+        element = CheckedBase(_It, tag);
         return element;
     }
 
-    internal static unsafe std.random_access_iterator_tag* GetIteratorCategory(std.random_access_iterator_tag* category, RTC.ej.ek** first, RTC.ej.ek** second) {
+    internal static unsafe std.random_access_iterator_tag* GetIteratorCategory(std.random_access_iterator_tag* category, RTC.TimedOdometryRingBuffer.Element** first, RTC.TimedOdometryRingBuffer.Element** second) {
         std.random_access_iterator_tag* result = category;
         return result;
     }
 
-    internal static unsafe std._Undefined_move_tag GetMoveCategory(RTC.ej.ek** iterator) {
+    internal static unsafe std._Undefined_move_tag GetMoveCategory(RTC.TimedOdometryRingBuffer.Element** iterator) {
         std._Undefined_move_tag category, tag;
         category = tag;
         return category;
@@ -643,138 +643,138 @@ internal partial class Module1 {
     /// implementation bases follow, and the omniServant at +80 is last.
     /// </summary>
     internal static unsafe void DestroyDataInPort(RTC.DataInPort* port) {
-        dou((RTC.DataInPort*)((nint)port + 80));
-        dom((RTC.PortBase*)((nint)port + 240));
-        dno((POA_RTC.Port*)((nint)port + 136));
-        doa((POA_SDOPackage.SDOService*)((nint)port + 132));
-        dkf((PortableServer.ServantBase*)((nint)port + 128));
-        drk((RTC._impl_Port*)((nint)port + 116));
-        dnd((SDOPackage._impl_SDOService*)((nint)port + 104));
-        dke((omniServant*)((nint)port + 80));
+        Destroy((RTC.DataInPort*)((nint)port + 80));
+        Destroy((RTC.PortBase*)((nint)port + 240));
+        Destroy((POA_RTC.Port*)((nint)port + 136));
+        Destroy((POA_SDOPackage.SDOService*)((nint)port + 132));
+        Destroy((PortableServer.ServantBase*)((nint)port + 128));
+        Destroy((RTC._impl_Port*)((nint)port + 116));
+        Destroy((SDOPackage._impl_SDOService*)((nint)port + 104));
+        Destroy((omniServant*)((nint)port + 80));
     }
 
     /// <summary>
     /// Same order as the in port, but the whole servant block starts at +160.
     /// </summary>
     internal static unsafe void DestroyDataOutPort(RTC.DataOutPort* port) {
-        dob((RTC.DataOutPort*)((nint)port + 160));
-        dno((POA_RTC.Port*)((nint)port + 216));
-        doa((POA_SDOPackage.SDOService*)((nint)port + 212));
-        dkf((PortableServer.ServantBase*)((nint)port + 208));
-        drk((RTC._impl_Port*)((nint)port + 196));
-        dnd((SDOPackage._impl_SDOService*)((nint)port + 184));
-        dke((omniServant*)((nint)port + 160));
+        Destroy((RTC.DataOutPort*)((nint)port + 160));
+        Destroy((POA_RTC.Port*)((nint)port + 216));
+        Destroy((POA_SDOPackage.SDOService*)((nint)port + 212));
+        Destroy((PortableServer.ServantBase*)((nint)port + 208));
+        Destroy((RTC._impl_Port*)((nint)port + 196));
+        Destroy((SDOPackage._impl_SDOService*)((nint)port + 184));
+        Destroy((omniServant*)((nint)port + 160));
     }
 
     internal static unsafe void DestroySdoServiceImpl(SDOPackage._impl_SDOService* service) {
-        dnd((SDOPackage._impl_SDOService*)((nint)service + 8));
-        dke((omniServant*)((nint)service + 8));
+        Destroy((SDOPackage._impl_SDOService*)((nint)service + 8));
+        Destroy((omniServant*)((nint)service + 8));
     }
 
     internal static unsafe void DestroyPortImpl(RTC._impl_Port* port) {
-        drk((RTC._impl_Port*)((nint)port + 12));
-        dnd((SDOPackage._impl_SDOService*)((nint)port + 36));
-        dke((omniServant*)((nint)port + 12));
+        Destroy((RTC._impl_Port*)((nint)port + 12));
+        Destroy((SDOPackage._impl_SDOService*)((nint)port + 36));
+        Destroy((omniServant*)((nint)port + 12));
     }
 
     internal static unsafe void DestroySdoServiceServant(POA_SDOPackage.SDOService* servant) {
-        doa((POA_SDOPackage.SDOService*)((nint)servant + 8));
-        dkf((PortableServer.ServantBase*)((nint)servant + 44));
-        dnd((SDOPackage._impl_SDOService*)((nint)servant + 32));
-        dke((omniServant*)((nint)servant + 8));
+        Destroy((POA_SDOPackage.SDOService*)((nint)servant + 8));
+        Destroy((PortableServer.ServantBase*)((nint)servant + 44));
+        Destroy((SDOPackage._impl_SDOService*)((nint)servant + 32));
+        Destroy((omniServant*)((nint)servant + 8));
     }
 
     internal static unsafe void DestroyPortServant(POA_RTC.Port* servant) {
-        dno((POA_RTC.Port*)((nint)servant + 8));
-        doa((POA_SDOPackage.SDOService*)((nint)servant + 56));
-        dkf((PortableServer.ServantBase*)((nint)servant + 52));
-        drk((RTC._impl_Port*)((nint)servant + 40));
-        dnd((SDOPackage._impl_SDOService*)((nint)servant + 32));
-        dke((omniServant*)((nint)servant + 8));
+        Destroy((POA_RTC.Port*)((nint)servant + 8));
+        Destroy((POA_SDOPackage.SDOService*)((nint)servant + 56));
+        Destroy((PortableServer.ServantBase*)((nint)servant + 52));
+        Destroy((RTC._impl_Port*)((nint)servant + 40));
+        Destroy((SDOPackage._impl_SDOService*)((nint)servant + 32));
+        Destroy((omniServant*)((nint)servant + 8));
     }
 
-    internal static unsafe void ConstructBufferElement(std.fj* allocator, RTC.ej.ek* _Ptr, RTC.ej.ek* _Val) {
-        czp(_Ptr, _Val);
+    internal static unsafe void ConstructBufferElement(std.BufferAllocator* allocator, RTC.TimedOdometryRingBuffer.Element* _Ptr, RTC.TimedOdometryRingBuffer.Element* _Val) {
+        ConstructElement(_Ptr, _Val);
     }
 
-    internal static unsafe void DestroyBufferElement(std.fj* allocator, RTC.ej.ek* _Ptr) {
-        czq(_Ptr);
+    internal static unsafe void DestroyBufferElement(std.BufferAllocator* allocator, RTC.TimedOdometryRingBuffer.Element* _Ptr) {
+        DestroyElement(_Ptr);
     }
 
-    internal static unsafe void SetProperties(RTC.gt* port, SDOPackage.NVList* properties) {
+    internal static unsafe void SetProperties(RTC.PortWithProperties* port, SDOPackage.NVList* properties) {
     }
 
-    internal static unsafe void DestroyFactoryTableA(std.gv* table) {
-        cuc((std.hf*)table);
+    internal static unsafe void DestroyFactoryTableA(std.FactoryTableA* table) {
+        Destroy((std.FactoryTableABase*)table);
     }
 
-    internal static unsafe void DestroyFactoryTableB(std.gx* table) {
-        cum((std.hh*)table);
+    internal static unsafe void DestroyFactoryTableB(std.FactoryTableB* table) {
+        Destroy((std.FactoryTableBBase*)table);
     }
 
-    internal static unsafe void DestroyFactoryTableC(std.gz* table) {
-        cuw((std.hj*)table);
+    internal static unsafe void DestroyFactoryTableC(std.FactoryTableC* table) {
+        Destroy((std.FactoryTableCBase*)table);
     }
 
-    internal static unsafe void DestroyFactoryTableD(std.hb* table) {
-        cvi((std.hl*)table);
+    internal static unsafe void DestroyFactoryTableD(std.FactoryTableD* table) {
+        Destroy((std.FactoryTableDBase*)table);
     }
 
-    internal static unsafe void DestroyFactoryTableE(std.hd* table) {
-        cvs((std.hn*)table);
-    }
-
-    /// <summary>
-    /// crz runs on the port before any base part is torn down. The omniServant at +148 is destroyed
-    /// last.
-    /// </summary>
-    internal static unsafe void DestroyInPortAny(RTC.gq* port) {
-        crz(port);
-        dnw((POA_RTC.InPortAny*)((nint)port + 196));
-        dkf((PortableServer.ServantBase*)((nint)port + 192));
-        dqt((RTC._impl_InPortAny*)((nint)port + 180));
-        dke((omniServant*)((nint)port + 148));
+    internal static unsafe void DestroyFactoryTableE(std.FactoryTableE* table) {
+        Destroy((std.FactoryTableEBase*)table);
     }
 
     /// <summary>
-    /// csh runs first, then the bases, and the omniServant at +196 is last.
+    /// The port's own part is destroyed before any base part is torn down. The omniServant at +148
+    /// is destroyed last.
     /// </summary>
-    internal static unsafe void DestroyOutPortAny(RTC.gs* port) {
-        csh(port);
-        dnq((POA_RTC.OutPortAny*)((nint)port + 244));
-        dkf((PortableServer.ServantBase*)((nint)port + 240));
-        drd((RTC._impl_OutPortAny*)((nint)port + 228));
-        dke((omniServant*)((nint)port + 196));
+    internal static unsafe void DestroyInPortAny(RTC.InPortCorbaProvider* port) {
+        Destroy(port);
+        Destroy((POA_RTC.InPortAny*)((nint)port + 196));
+        Destroy((PortableServer.ServantBase*)((nint)port + 192));
+        Destroy((RTC._impl_InPortAny*)((nint)port + 180));
+        Destroy((omniServant*)((nint)port + 148));
+    }
+
+    /// <summary>
+    /// The port's own part is destroyed first, then the bases, and the omniServant at +196 is last.
+    /// </summary>
+    internal static unsafe void DestroyOutPortAny(RTC.OutPortCorbaProvider* port) {
+        Destroy(port);
+        Destroy((POA_RTC.OutPortAny*)((nint)port + 244));
+        Destroy((PortableServer.ServantBase*)((nint)port + 240));
+        Destroy((RTC._impl_OutPortAny*)((nint)port + 228));
+        Destroy((omniServant*)((nint)port + 196));
     }
 
     internal static unsafe void DestroyInPortAnyImpl(RTC._impl_InPortAny* port) {
-        dqt((RTC._impl_InPortAny*)((nint)port + 12));
-        dke((omniServant*)((nint)port + 12));
+        Destroy((RTC._impl_InPortAny*)((nint)port + 12));
+        Destroy((omniServant*)((nint)port + 12));
     }
 
     internal static unsafe void DestroyInPortAnyServant(POA_RTC.InPortAny* servant) {
-        dnw((POA_RTC.InPortAny*)((nint)servant + 8));
-        dkf((PortableServer.ServantBase*)((nint)servant + 48));
-        dqt((RTC._impl_InPortAny*)((nint)servant + 36));
-        dke((omniServant*)((nint)servant + 8));
+        Destroy((POA_RTC.InPortAny*)((nint)servant + 8));
+        Destroy((PortableServer.ServantBase*)((nint)servant + 48));
+        Destroy((RTC._impl_InPortAny*)((nint)servant + 36));
+        Destroy((omniServant*)((nint)servant + 8));
     }
 
     internal static unsafe void DestroyOutPortAnyImpl(RTC._impl_OutPortAny* port) {
-        drd((RTC._impl_OutPortAny*)((nint)port + 12));
-        dke((omniServant*)((nint)port + 12));
+        Destroy((RTC._impl_OutPortAny*)((nint)port + 12));
+        Destroy((omniServant*)((nint)port + 12));
     }
 
     internal static unsafe void DestroyOutPortAnyServant(POA_RTC.OutPortAny* servant) {
-        dnq((POA_RTC.OutPortAny*)((nint)servant + 8));
-        dkf((PortableServer.ServantBase*)((nint)servant + 48));
-        drd((RTC._impl_OutPortAny*)((nint)servant + 36));
-        dke((omniServant*)((nint)servant + 8));
+        Destroy((POA_RTC.OutPortAny*)((nint)servant + 8));
+        Destroy((PortableServer.ServantBase*)((nint)servant + 48));
+        Destroy((RTC._impl_OutPortAny*)((nint)servant + 36));
+        Destroy((omniServant*)((nint)servant + 8));
     }
 
     /// <summary>
     /// Same bounds rule and 24-byte stride as NameValueAt.
     /// </summary>
-    internal static unsafe SDOPackage.NameValue* ConstNameValueAt(ec* list, uint index_) {
+    internal static unsafe SDOPackage.NameValue* ConstNameValueAt(NameValueSeq* list, uint index_) {
         if (index_ >= (uint)(*(int*)((nint)list + 4))) {
             _CORBA_bound_check_error();
         }
@@ -782,27 +782,27 @@ internal partial class Module1 {
         return element;
     }
 
-    internal static unsafe ex* InitInPortAnyRef(ex* reference) {
-        *(int*)reference = dra();
+    internal static unsafe InPortAnyRef* InitInPortAnyRef(InPortAnyRef* reference) {
+        *(int*)reference = InPortAnyHelperNil();
         return reference;
     }
 
-    internal static unsafe ey* InitOutPortAnyRef(ey* reference) {
-        *(int*)reference = dow();
+    internal static unsafe OutPortAnyRef* InitOutPortAnyRef(OutPortAnyRef* reference) {
+        *(int*)reference = OutPortAnyHelperNil();
         return reference;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe ey* InitOutPortAnyRef(ey* reference, ey* p) {
+    internal static unsafe OutPortAnyRef* InitOutPortAnyRef(OutPortAnyRef* reference, OutPortAnyRef* p) {
         *(int*)reference = *(int*)p;
-        doy(*(int*)p);
+        OutPortAnyHelperDuplicate(*(int*)p);
         return reference;
     }
 
     /// <summary>
     /// The byte span is shifted right by 2 because ints are 4 bytes: 40 bytes give 10.
     /// </summary>
-    internal static unsafe uint IntVectorCapacity(std.gl* vector) {
+    internal static unsafe uint IntVectorCapacity(std.IntVector* vector) {
         int count;
         if (*(int*)((nint)vector + 12) == 0) {
             count = 0;
@@ -813,9 +813,9 @@ internal partial class Module1 {
         return capacity;
     }
 
-    internal static unsafe std.he* IntVectorEnd(std.gl* vector, std.he* iterator) {
-        cxo(iterator, *(int*)((nint)vector + 16), (std._Container_base_aux*)vector);
-        std.he* result = iterator;
+    internal static unsafe std.IntIterator* IntVectorEnd(std.IntVector* vector, std.IntIterator* iterator) {
+        InitIntIterator(iterator, *(int*)((nint)vector + 16), (std._Container_base_aux*)vector);
+        std.IntIterator* result = iterator;
         return result;
     }
 
@@ -823,13 +823,13 @@ internal partial class Module1 {
     /// Size uses last (+16) rather than end of storage (+20), so it counts only constructed
     /// elements. It is 0 for a null vector because both pointers are then zero.
     /// </summary>
-    internal static unsafe uint IntVectorSize(std.gl* vector) {
+    internal static unsafe uint IntVectorSize(std.IntVector* vector) {
         uint size = (uint)(*(int*)((nint)vector + 16) - *(int*)((nint)vector + 12) >> 2);
         return size;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool BuyIntVector(std.gl* vector, uint _Capacity) {
+    internal static unsafe bool BuyIntVector(std.IntVector* vector, uint _Capacity) {
         *(int*)((nint)vector + 12) = 0;
         *(int*)((nint)vector + 16) = 0;
         *(int*)((nint)vector + 20) = 0;
@@ -837,10 +837,10 @@ internal partial class Module1 {
         if (_Capacity == 0u) {
             bought = false;
         } else {
-            if (cwb(vector) < _Capacity) {
-                cwe();
+            if (IntVectorMaxSize(vector) < _Capacity) {
+                ThrowIntVectorLengthError();
             } else {
-                *(int*)((nint)vector + 12) = cwh((std.gu*)((nint)vector + 8), _Capacity);
+                *(int*)((nint)vector + 12) = AllocateInts((std.IntAllocator*)((nint)vector + 8), _Capacity);
                 *(int*)((nint)vector + 16) = *(int*)((nint)vector + 12);
                 *(int*)((nint)vector + 20) = *(int*)((nint)vector + 12) + (int)_Capacity * 4;
             }
@@ -851,12 +851,12 @@ internal partial class Module1 {
 
     /// <summary>
     /// Destroys before deallocating, and zeroes after, as the buffer vector does. The count given
-    /// to cwg covers the full capacity, not only the constructed part.
+    /// to DeallocateInts covers the full capacity, not only the constructed part.
     /// </summary>
-    internal static unsafe void TidyIntVector(std.gl* vector) {
+    internal static unsafe void TidyIntVector(std.IntVector* vector) {
         if (*(int*)((nint)vector + 12) != 0) {
-            cwc(vector, *(int*)((nint)vector + 12), *(int*)((nint)vector + 16));
-            cwg((std.gu*)((nint)vector + 8), *(int*)((nint)vector + 12), (uint)(*(int*)((nint)vector + 20) - *(int*)((nint)vector + 12) >> 2));
+            DestroyInts(vector, *(int*)((nint)vector + 12), *(int*)((nint)vector + 16));
+            DeallocateInts((std.IntAllocator*)((nint)vector + 8), *(int*)((nint)vector + 12), (uint)(*(int*)((nint)vector + 20) - *(int*)((nint)vector + 12) >> 2));
         }
         *(int*)((nint)vector + 12) = 0;
         *(int*)((nint)vector + 16) = 0;
@@ -866,18 +866,18 @@ internal partial class Module1 {
     /// <summary>
     /// Returns one past the last int: 5 ints from p end at p + 20.
     /// </summary>
-    internal static unsafe int* FillInts(std.gl* vector, int* _Ptr, uint _Count, int* _Val) {
-        czu(_Ptr, _Count, _Val, (std.gu*)((nint)vector + 8));
+    internal static unsafe int* FillInts(std.IntVector* vector, int* _Ptr, uint _Count, int* _Val) {
+        UninitializedFillInts(_Ptr, _Count, _Val, (std.IntAllocator*)((nint)vector + 8));
         int* end = (int*)((nint)_Ptr + (int)(_Count * 4u));
         return end;
     }
 
-    internal static unsafe std.gu* InitIntAllocator(std.gu* allocator) {
+    internal static unsafe std.IntAllocator* InitIntAllocator(std.IntAllocator* allocator) {
         return allocator;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.gu* InitIntAllocator(std.gu* allocator, std.gu* other) {
+    internal static unsafe std.IntAllocator* InitIntAllocator(std.IntAllocator* allocator, std.IntAllocator* other) {
         return allocator;
     }
 
@@ -885,7 +885,7 @@ internal partial class Module1 {
     /// Provider pointers are 4 bytes each, so the span from first to end of storage is shifted
     /// right by 2.
     /// </summary>
-    internal static unsafe uint ProviderVectorCapacity(std.gm* vector) {
+    internal static unsafe uint ProviderVectorCapacity(std.ProviderVector* vector) {
         int count;
         if (*(int*)((nint)vector + 12) == 0) {
             count = 0;
@@ -896,22 +896,22 @@ internal partial class Module1 {
         return capacity;
     }
 
-    internal static unsafe std.hg* ProviderVectorEnd(std.gm* vector, std.hg* iterator) {
-        cxr(iterator, *(int*)((nint)vector + 16), (std._Container_base_aux*)vector);
-        std.hg* result = iterator;
+    internal static unsafe std.ProviderIterator* ProviderVectorEnd(std.ProviderVector* vector, std.ProviderIterator* iterator) {
+        InitProviderIterator(iterator, *(int*)((nint)vector + 16), (std._Container_base_aux*)vector);
+        std.ProviderIterator* result = iterator;
         return result;
     }
 
     /// <summary>
     /// Counts the constructed elements only, from first to last.
     /// </summary>
-    internal static unsafe uint ProviderVectorSize(std.gm* vector) {
+    internal static unsafe uint ProviderVectorSize(std.ProviderVector* vector) {
         uint size = (uint)(*(int*)((nint)vector + 16) - *(int*)((nint)vector + 12) >> 2);
         return size;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool BuyProviderVector(std.gm* vector, uint _Capacity) {
+    internal static unsafe bool BuyProviderVector(std.ProviderVector* vector, uint _Capacity) {
         *(int*)((nint)vector + 12) = 0;
         *(int*)((nint)vector + 16) = 0;
         *(int*)((nint)vector + 20) = 0;
@@ -919,10 +919,10 @@ internal partial class Module1 {
         if (_Capacity == 0u) {
             bought = false;
         } else {
-            if (cwj(vector) < _Capacity) {
-                cwm();
+            if (ProviderVectorMaxSize(vector) < _Capacity) {
+                ThrowProviderVectorLengthError();
             } else {
-                *(int*)((nint)vector + 12) = cwp((std.gw*)((nint)vector + 8), _Capacity);
+                *(int*)((nint)vector + 12) = AllocateProviders((std.ProviderAllocator*)((nint)vector + 8), _Capacity);
                 *(int*)((nint)vector + 16) = *(int*)((nint)vector + 12);
                 *(int*)((nint)vector + 20) = *(int*)((nint)vector + 12) + (int)_Capacity * 4;
             }
@@ -934,10 +934,10 @@ internal partial class Module1 {
     /// <summary>
     /// Same teardown order as the int vector: destroy, free, then zero.
     /// </summary>
-    internal static unsafe void TidyProviderVector(std.gm* vector) {
+    internal static unsafe void TidyProviderVector(std.ProviderVector* vector) {
         if (*(int*)((nint)vector + 12) != 0) {
-            cwk(vector, *(int*)((nint)vector + 12), *(int*)((nint)vector + 16));
-            cwo((std.gw*)((nint)vector + 8), *(int*)((nint)vector + 12), (uint)(*(int*)((nint)vector + 20) - *(int*)((nint)vector + 12) >> 2));
+            DestroyProviders(vector, *(int*)((nint)vector + 12), *(int*)((nint)vector + 16));
+            DeallocateProviders((std.ProviderAllocator*)((nint)vector + 8), *(int*)((nint)vector + 12), (uint)(*(int*)((nint)vector + 20) - *(int*)((nint)vector + 12) >> 2));
         }
         *(int*)((nint)vector + 12) = 0;
         *(int*)((nint)vector + 16) = 0;
@@ -947,18 +947,18 @@ internal partial class Module1 {
     /// <summary>
     /// Returns one past the last pointer filled, 4 bytes per entry.
     /// </summary>
-    internal static unsafe RTC.InPortProvider** FillProviders(std.gm* vector, RTC.InPortProvider** _Ptr, uint _Count, RTC.InPortProvider** _Val) {
-        czv(_Ptr, _Count, _Val, (std.gw*)((nint)vector + 8));
+    internal static unsafe RTC.InPortProvider** FillProviders(std.ProviderVector* vector, RTC.InPortProvider** _Ptr, uint _Count, RTC.InPortProvider** _Val) {
+        UninitializedFillProviders(_Ptr, _Count, _Val, (std.ProviderAllocator*)((nint)vector + 8));
         RTC.InPortProvider** end = (RTC.InPortProvider**)((nint)_Ptr + (int)(_Count * 4u));
         return end;
     }
 
-    internal static unsafe std.gw* InitProviderAllocator(std.gw* allocator) {
+    internal static unsafe std.ProviderAllocator* InitProviderAllocator(std.ProviderAllocator* allocator) {
         return allocator;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.gw* InitProviderAllocator(std.gw* allocator, std.gw* other) {
+    internal static unsafe std.ProviderAllocator* InitProviderAllocator(std.ProviderAllocator* allocator, std.ProviderAllocator* other) {
         return allocator;
     }
 
@@ -971,8 +971,8 @@ internal partial class Module1 {
     /// The window thread: the form is kept in a gcroot handle while Application.Run shows it, and
     /// the handle is freed once the window is closed.
     /// </summary>
-    internal static unsafe void f() {
-        gh form;
+    internal static unsafe void RunForm() {
+        FormHandle form;
         AllocateFormHandle(&form);
         AssignForm(&form, new UsageSampleComp.MyForm());
         System.Windows.Forms.Application.Run(GetFormTarget(&form));
@@ -983,15 +983,15 @@ internal partial class Module1 {
     /// True when the slot at the read index (+12) has its unread flag (+32) clear.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool cfo(RTC.ej* buffer) {
-        bool read = *(byte*)((nint)BufferElementAt((std.fa*)((nint)buffer + 16), (uint)(*(int*)((nint)buffer + 12))) + 32) == 0;
+    internal static unsafe bool IsEmpty(RTC.TimedOdometryRingBuffer* buffer) {
+        bool read = *(byte*)((nint)BufferElementAt((std.BufferVector*)((nint)buffer + 16), (uint)(*(int*)((nint)buffer + 12))) + 32) == 0;
         return read;
     }
 
     /// <summary>
     /// Copies the 32-byte sample into the slot and marks it unread.
     /// </summary>
-    internal static unsafe void cob(RTC.ej.ek* slot, RTC.TimedOdometry* data) {
+    internal static unsafe void WriteBufferElement(RTC.TimedOdometryRingBuffer.Element* slot, RTC.TimedOdometry* data) {
         *(RTC.TimedOdometry*)slot = *data;
         *(sbyte*)((nint)slot + 32) = 1;
     }
@@ -1000,14 +1000,14 @@ internal partial class Module1 {
     /// Sets up a ring buffer of the given length: write index 0, read index length - 1, and a
     /// vector of that many blank slots.
     /// </summary>
-    internal static unsafe RTC.ej* InitRingBuffer(RTC.ej* buffer, int length) {
-        std.fa* vector = (std.fa*)((nint)buffer + 16);
-        RTC.ej.ek blank = default;
+    internal static unsafe RTC.TimedOdometryRingBuffer* InitRingBuffer(RTC.TimedOdometryRingBuffer* buffer, int length) {
+        std.BufferVector* vector = (std.BufferVector*)((nint)buffer + 16);
+        RTC.TimedOdometryRingBuffer.Element blank = default;
         *(int*)((nint)buffer + 4) = length;
         *(int*)((nint)buffer + 8) = 0;
         *(int*)((nint)buffer + 12) = length - 1;
         if (BuyBufferVector(vector, (uint)length)) {
-            *(int*)((nint)vector + 16) = (int)FillBufferElements(vector, (RTC.ej.ek*)*(int*)((nint)vector + 12), (uint)length, &blank);
+            *(int*)((nint)vector + 16) = (int)FillBufferElements(vector, (RTC.TimedOdometryRingBuffer.Element*)*(int*)((nint)vector + 12), (uint)length, &blank);
         }
         return buffer;
     }
@@ -1015,9 +1015,9 @@ internal partial class Module1 {
     /// <summary>
     /// Sets up the in port: its ring buffer at +0 and its name at +40.
     /// </summary>
-    internal static unsafe RTC.ei* InitInPort(RTC.ei* port, sbyte* name, int length) {
-        InitRingBuffer((RTC.ej*)port, length);
-        InitString((std.dv*)((nint)port + 40), name);
+    internal static unsafe RTC.TimedOdometryInPort* InitInPort(RTC.TimedOdometryInPort* port, sbyte* name, int length) {
+        InitRingBuffer((RTC.TimedOdometryRingBuffer*)port, length);
+        InitString((std.basic_string*)((nint)port + 40), name);
         return port;
     }
 }

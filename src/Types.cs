@@ -1,27 +1,27 @@
 using System.Runtime.InteropServices;
 
 // Shells of the project's own native types: the code reaches their members by byte offsets.
-[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct aa {}
-[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct ab {}
-[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct ad {}
-[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct cz {}
-[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct da {}
-[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct db {}
-[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct dc {}
-[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct dd {}
-[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct de {}
-[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct dg {}
-[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct dh {}
-[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct di {}
-[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct dj {}
-[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct dk {}
-[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct dl {}
-[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct ec {}
-[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct df {}
-[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ex {}
-[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ey {}
-[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct fb {}
-[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct gh {}
+[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct UnboundedDoubleSeq {}
+[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct DoubleSeq {}
+[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct FixedSizeDoubleSeq {}
+[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct UnboundedTimedObstacleSeq {}
+[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct UnboundedTimedMovingObstacleSeq {}
+[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct UnboundedXYZDoubleSeq {}
+[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct UnboundedXYZLongSeq {}
+[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct UnboundedXYDoubleSeq {}
+[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct UnboundedXYLongSeq {}
+[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct TimedObstacleSeq {}
+[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct TimedMovingObstacleSeq {}
+[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct XYZDoubleSeq {}
+[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct XYZLongSeq {}
+[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct XYDoubleSeq {}
+[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct XYLongSeq {}
+[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct NameValueSeq {}
+[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct TimedDoubleSeq_var {}
+[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct InPortAnyRef {}
+[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct OutPortAnyRef {}
+[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct MapInfoRef {}
+[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct FormHandle {}
 internal struct UsageSample {}
 internal struct POA_CameraInfo {}
 internal struct POA_LRFInfo {}
@@ -53,18 +53,18 @@ namespace RTC
 	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct TimedXYDoubleSeq {}
 	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct TimedXYLongSeq {}
 	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct TimedDoubleSeq {}
-	[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct ef {}
-	[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct eg {}
-	[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct en {}
+	[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct OutPortAnyConsumer {}
+	[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct InPortAnyConsumer {}
+	[StructLayout(LayoutKind.Sequential, Size = 12)] internal struct MapInfoConsumer {}
 	// In port of TimedOdometry: the ring buffer at +0, the name at +40.
-	[StructLayout(LayoutKind.Sequential, Size = 44)] internal struct ei {}
+	[StructLayout(LayoutKind.Sequential, Size = 44)] internal struct TimedOdometryInPort {}
 	// Ring buffer of TimedOdometry: +4 length, +8 write index, +12 read index, +16 the slot vector.
-	[StructLayout(LayoutKind.Sequential, Size = 40)] internal struct ej
+	[StructLayout(LayoutKind.Sequential, Size = 40)] internal struct TimedOdometryRingBuffer
 	{
 		// Slot: the TimedOdometry at +0, the unread flag byte at +32.
-		[StructLayout(LayoutKind.Sequential, Size = 40)] internal struct ek {}
+		[StructLayout(LayoutKind.Sequential, Size = 40)] internal struct Element {}
 	}
-	internal struct gq {}
-	internal struct gs {}
-	internal struct gt {}
+	internal struct InPortCorbaProvider {}
+	internal struct OutPortCorbaProvider {}
+	internal struct PortWithProperties {}
 }

@@ -13,38 +13,38 @@ namespace std
 	internal struct _Undefined_move_tag {}
 	internal struct random_access_iterator_tag {}
 	// String: +0 its characters, a C string.
-	[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct dv {}
+	[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct basic_string {}
 	// Vectors: +12 first, +16 last, +20 end of storage.
-	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct eh {}
-	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct fa {}
-	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct gl {}
-	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct gm {}
+	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct PublisherVector {}
+	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct BufferVector {}
+	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct IntVector {}
+	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct ProviderVector {}
 	// Checked iterators: +0 container, +4 pointer.
-	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ga {}
-	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct gi {}
-	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct he {}
-	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct hg {}
-	internal struct gj {}
-	internal struct gk {}
-	internal struct ep {}
-	internal struct eq {}
-	internal struct ez {}
-	internal struct fe {}
-	internal struct ff {}
-	internal struct fg {}
-	internal struct fj {}
-	internal struct gu {}
-	internal struct gv {}
-	internal struct gw {}
-	internal struct gx {}
-	internal struct gz {}
-	internal struct hb {}
-	internal struct hd {}
-	internal struct hf {}
-	internal struct hh {}
-	internal struct hj {}
-	internal struct hl {}
-	internal struct hn {}
+	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct BufferConstIterator {}
+	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct BufferIterator {}
+	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct IntIterator {}
+	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ProviderIterator {}
+	internal struct RandomAccessIteratorBase {}
+	internal struct IteratorBase {}
+	internal struct PublisherAllocator {}
+	internal struct List {}
+	internal struct ListBase {}
+	internal struct Container {}
+	internal struct ReboundAllocator {}
+	internal struct ContainerBase {}
+	internal struct BufferAllocator {}
+	internal struct IntAllocator {}
+	internal struct FactoryTableA {}
+	internal struct ProviderAllocator {}
+	internal struct FactoryTableB {}
+	internal struct FactoryTableC {}
+	internal struct FactoryTableD {}
+	internal struct FactoryTableE {}
+	internal struct FactoryTableABase {}
+	internal struct FactoryTableBBase {}
+	internal struct FactoryTableCBase {}
+	internal struct FactoryTableDBase {}
+	internal struct FactoryTableEBase {}
 }
 
 internal partial class Module1
@@ -112,27 +112,27 @@ internal partial class Module1
 	}
 
 	// Checked iterators: the container at +0, 0 for none.
-	internal static unsafe void cea(std._Iterator_base_aux* it)
+	internal static unsafe void InitIteratorBaseAux(std._Iterator_base_aux* it)
 	{
 		*(int*)it = 0;
 	}
 
-	internal static unsafe void ceb(std._Iterator_base_aux* it, std._Container_base_aux* container)
+	internal static unsafe void SetContainer(std._Iterator_base_aux* it, std._Container_base_aux* container)
 	{
 		*(int*)it = (int)container;
 	}
 
-	internal static unsafe std._Container_base_aux* cec(std._Iterator_base_aux* it)
+	internal static unsafe std._Container_base_aux* GetContainer(std._Iterator_base_aux* it)
 	{
 		return (std._Container_base_aux*)*(int*)it;
 	}
 
-	internal static unsafe bool ced(std._Iterator_base_aux* it)
+	internal static unsafe bool HasContainer(std._Iterator_base_aux* it)
 	{
 		return *(int*)it != 0;
 	}
 
-	internal static unsafe bool cjb(std._Iterator_base_aux* it, std._Iterator_base_aux* other)
+	internal static unsafe bool SameContainer(std._Iterator_base_aux* it, std._Iterator_base_aux* other)
 	{
 		return *(int*)it == *(int*)other;
 	}
@@ -140,103 +140,103 @@ internal partial class Module1
 	/// <summary>
 	/// An iterator over a vector of 4-byte elements; the pointer must lie in [first, last].
 	/// </summary>
-	internal static unsafe void cxo(std.he* iterator, int _Ptr, std._Container_base_aux* _Pvector)
+	internal static unsafe void InitIntIterator(std.IntIterator* iterator, int _Ptr, std._Container_base_aux* _Pvector)
 	{
-		cea((std._Iterator_base_aux*)iterator);
+		InitIteratorBaseAux((std._Iterator_base_aux*)iterator);
 		if (_Pvector == null || (uint)*(int*)((nint)_Pvector + 12) > (uint)_Ptr || (uint)_Ptr > (uint)*(int*)((nint)_Pvector + 16))
 		{
 			_invalid_parameter_noinfo();
 		}
-		ceb((std._Iterator_base_aux*)iterator, _Pvector);
+		SetContainer((std._Iterator_base_aux*)iterator, _Pvector);
 		*(int*)((nint)iterator + 4) = _Ptr;
 	}
 
-	internal static unsafe void cxr(std.hg* iterator, int _Ptr, std._Container_base_aux* _Pvector)
+	internal static unsafe void InitProviderIterator(std.ProviderIterator* iterator, int _Ptr, std._Container_base_aux* _Pvector)
 	{
-		cxo((std.he*)iterator, _Ptr, _Pvector);
+		InitIntIterator((std.IntIterator*)iterator, _Ptr, _Pvector);
 	}
 
-	internal static unsafe uint cgx(std.fa* vector)
+	internal static unsafe uint BufferVectorSize(std.BufferVector* vector)
 	{
 		return (uint)((*(int*)((nint)vector + 16) - *(int*)((nint)vector + 12)) / 40);
 	}
 
-	internal static unsafe uint cwb(std.gl* vector) => 1073741823u;
+	internal static unsafe uint IntVectorMaxSize(std.IntVector* vector) => 1073741823u;
 
-	internal static unsafe uint cwj(std.gm* vector) => 1073741823u;
+	internal static unsafe uint ProviderVectorMaxSize(std.ProviderVector* vector) => 1073741823u;
 
-	internal static void cog()
+	internal static void ThrowPublisherVectorLengthError()
 	{
 		throw new InvalidOperationException("vector<T> too long");
 	}
 
-	internal static void coz() => cog();
+	internal static void ThrowBufferVectorLengthError() => ThrowPublisherVectorLengthError();
 
-	internal static void cwe() => cog();
+	internal static void ThrowIntVectorLengthError() => ThrowPublisherVectorLengthError();
 
-	internal static void cwm() => cog();
+	internal static void ThrowProviderVectorLengthError() => ThrowPublisherVectorLengthError();
 
-	internal static unsafe RTC.OutPortBase.Publisher** cpu(uint _Count, int hint)
+	internal static unsafe RTC.OutPortBase.Publisher** NewPublishers(uint _Count, int hint)
 	{
 		return (RTC.OutPortBase.Publisher**)@new(_Count * 4);
 	}
 
-	internal static unsafe RTC.ej.ek* cqb(uint _Count, int hint)
+	internal static unsafe RTC.TimedOdometryRingBuffer.Element* NewBufferElements(uint _Count, int hint)
 	{
-		return (RTC.ej.ek*)@new(_Count * 40);
+		return (RTC.TimedOdometryRingBuffer.Element*)@new(_Count * 40);
 	}
 
-	internal static unsafe int cwh(std.gu* allocator, uint _Count)
-	{
-		return (int)@new(_Count * 4);
-	}
-
-	internal static unsafe int cwp(std.gw* allocator, uint _Count)
+	internal static unsafe int AllocateInts(std.IntAllocator* allocator, uint _Count)
 	{
 		return (int)@new(_Count * 4);
 	}
 
-	internal static unsafe void cwg(std.gu* allocator, int _Ptr, uint _Count)
+	internal static unsafe int AllocateProviders(std.ProviderAllocator* allocator, uint _Count)
+	{
+		return (int)@new(_Count * 4);
+	}
+
+	internal static unsafe void DeallocateInts(std.IntAllocator* allocator, int _Ptr, uint _Count)
 	{
 		delete((void*)_Ptr);
 	}
 
-	internal static unsafe void cwo(std.gw* allocator, int _Ptr, uint _Count)
+	internal static unsafe void DeallocateProviders(std.ProviderAllocator* allocator, int _Ptr, uint _Count)
 	{
 		delete((void*)_Ptr);
 	}
 
 	// The elements own nothing, so destroying a range or one element frees nothing.
-	internal static unsafe void cpv(RTC.ej.ek* _First, RTC.ej.ek* _Last, std.fj* allocator)
+	internal static unsafe void DestroyBufferElementRange(RTC.TimedOdometryRingBuffer.Element* _First, RTC.TimedOdometryRingBuffer.Element* _Last, std.BufferAllocator* allocator)
 	{
 	}
 
-	internal static unsafe void cwc(std.gl* vector, int _First, int _Last)
+	internal static unsafe void DestroyInts(std.IntVector* vector, int _First, int _Last)
 	{
 	}
 
-	internal static unsafe void cwk(std.gm* vector, int _First, int _Last)
+	internal static unsafe void DestroyProviders(std.ProviderVector* vector, int _First, int _Last)
 	{
 	}
 
-	internal static unsafe void czq(RTC.ej.ek* _Ptr)
+	internal static unsafe void DestroyElement(RTC.TimedOdometryRingBuffer.Element* _Ptr)
 	{
 	}
 
-	internal static unsafe void czp(RTC.ej.ek* _Ptr, RTC.ej.ek* _Val)
+	internal static unsafe void ConstructElement(RTC.TimedOdometryRingBuffer.Element* _Ptr, RTC.TimedOdometryRingBuffer.Element* _Val)
 	{
 		*_Ptr = *_Val;
 	}
 
-	internal static unsafe void cqc(RTC.ej.ek* _Ptr, uint _Count, RTC.ej.ek* _Val, std.fj* allocator)
+	internal static unsafe void UninitializedFillElements(RTC.TimedOdometryRingBuffer.Element* _Ptr, uint _Count, RTC.TimedOdometryRingBuffer.Element* _Val, std.BufferAllocator* allocator)
 	{
 		for (uint i = 0; i < _Count; i++)
 		{
-			czp(_Ptr + i, _Val);
+			ConstructElement(_Ptr + i, _Val);
 		}
 	}
 
-	internal static unsafe void czu(int* _Ptr, uint _Count, int* _Val, std.gu* allocator)
+	internal static unsafe void UninitializedFillInts(int* _Ptr, uint _Count, int* _Val, std.IntAllocator* allocator)
 	{
 		for (uint i = 0; i < _Count; i++)
 		{
@@ -244,21 +244,21 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void czv(RTC.InPortProvider** _Ptr, uint _Count, RTC.InPortProvider** _Val, std.gw* allocator)
+	internal static unsafe void UninitializedFillProviders(RTC.InPortProvider** _Ptr, uint _Count, RTC.InPortProvider** _Val, std.ProviderAllocator* allocator)
 	{
-		czu((int*)_Ptr, _Count, (int*)_Val, null);
+		UninitializedFillInts((int*)_Ptr, _Count, (int*)_Val, null);
 	}
 
-	internal static unsafe RTC.ej.ek* cqj(RTC.ej.ek* _First, RTC.ej.ek* _Last, RTC.ej.ek* _Dest, std.fj* allocator)
+	internal static unsafe RTC.TimedOdometryRingBuffer.Element* UninitializedCopyElements(RTC.TimedOdometryRingBuffer.Element* _First, RTC.TimedOdometryRingBuffer.Element* _Last, RTC.TimedOdometryRingBuffer.Element* _Dest, std.BufferAllocator* allocator)
 	{
 		for (; _First != _Last; _First++, _Dest++)
 		{
-			czp(_Dest, _First);
+			ConstructElement(_Dest, _First);
 		}
 		return _Dest;
 	}
 
-	internal static unsafe RTC.ej.ek* cqg(RTC.ej.ek** _It, std._Unchanged_checked_iterator_base_type_tag tag)
+	internal static unsafe RTC.TimedOdometryRingBuffer.Element* CheckedBase(RTC.TimedOdometryRingBuffer.Element** _It, std._Unchanged_checked_iterator_base_type_tag tag)
 	{
 		return *_It;
 	}
@@ -266,7 +266,7 @@ internal partial class Module1
 	/// <summary>
 	/// Constructs the string from a C string, keeping its own copy of the bytes as they are.
 	/// </summary>
-	internal static unsafe std.dv* InitString(std.dv* str, sbyte* s)
+	internal static unsafe std.basic_string* InitString(std.basic_string* str, sbyte* s)
 	{
 		int length = 0;
 		while (s[length] != 0)
@@ -279,37 +279,37 @@ internal partial class Module1
 		return str;
 	}
 
-	internal static unsafe sbyte* dmc(std.dv* str)
+	internal static unsafe sbyte* GetCString(std.basic_string* str)
 	{
 		return (sbyte*)*(int*)str;
 	}
 
 	// The stand-in containers hold no nodes, so their destructors free nothing.
-	internal static unsafe void cnv(std.ez* list)
+	internal static unsafe void Destroy(std.ListBase* list)
 	{
 	}
 
-	internal static unsafe void com(std.fg* container)
+	internal static unsafe void Destroy(std.ContainerBase* container)
 	{
 	}
 
-	internal static unsafe void cuc(std.hf* table)
+	internal static unsafe void Destroy(std.FactoryTableABase* table)
 	{
 	}
 
-	internal static unsafe void cum(std.hh* table)
+	internal static unsafe void Destroy(std.FactoryTableBBase* table)
 	{
 	}
 
-	internal static unsafe void cuw(std.hj* table)
+	internal static unsafe void Destroy(std.FactoryTableCBase* table)
 	{
 	}
 
-	internal static unsafe void cvi(std.hl* table)
+	internal static unsafe void Destroy(std.FactoryTableDBase* table)
 	{
 	}
 
-	internal static unsafe void cvs(std.hn* table)
+	internal static unsafe void Destroy(std.FactoryTableEBase* table)
 	{
 	}
 }

@@ -52,19 +52,19 @@ internal partial class Module1
 	/// </summary>
 	static unsafe byte* StreamPut(cdrStream* s, int n)
 	{
-		int* f = (int*)s;
-		int at = (f[2] + n - 1) & -n;
-		if (at + n > f[1])
+		int* words = (int*)s;
+		int at = (words[2] + n - 1) & -n;
+		if (at + n > words[1])
 		{
 			int capacity = Math.Max(64, (at + n) * 2);
 			byte* buffer = (byte*)@new((uint)capacity);
-			Buffer.MemoryCopy((void*)f[0], buffer, capacity, f[2]);
-			delete((void*)f[0]);
-			f[0] = (int)buffer;
-			f[1] = capacity;
+			Buffer.MemoryCopy((void*)words[0], buffer, capacity, words[2]);
+			delete((void*)words[0]);
+			words[0] = (int)buffer;
+			words[1] = capacity;
 		}
-		f[2] = at + n;
-		return (byte*)f[0] + at;
+		words[2] = at + n;
+		return (byte*)words[0] + at;
 	}
 
 	/// <summary>
@@ -72,14 +72,14 @@ internal partial class Module1
 	/// </summary>
 	static unsafe byte* StreamGet(cdrStream* s, int n)
 	{
-		int* f = (int*)s;
-		int at = (f[3] + n - 1) & -n;
-		if (at + n > f[2])
+		int* words = (int*)s;
+		int at = (words[3] + n - 1) & -n;
+		if (at + n > words[2])
 		{
 			throw new InvalidOperationException("CORBA MARSHAL: read past the end of the stream");
 		}
-		f[3] = at + n;
-		return (byte*)f[0] + at;
+		words[3] = at + n;
+		return (byte*)words[0] + at;
 	}
 
 	internal static unsafe void PutLong(cdrStream* s, int v)
@@ -108,19 +108,19 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe bool PR_extract(Any* a, CORBA.TypeCode* tc, delegate*<cdrStream*, void**, void> unmarshal, delegate*<cdrStream*, void*, void> marshal, delegate*<void*, void> destructor, void** value)
 	{
-		int* f = (int*)a;
-		sbyte* id = (sbyte*)f[0], want = (sbyte*)tc;
+		int* words = (int*)a;
+		sbyte* id = (sbyte*)words[0], want = (sbyte*)tc;
 		for (; *id == *want; id++, want++)
 		{
 			if (*id == 0)
 			{
-				if (f[2] == 0)
+				if (words[2] == 0)
 				{
 					void* v = null;
-					unmarshal((cdrStream*)f[1], &v);
-					f[2] = (int)v;
+					unmarshal((cdrStream*)words[1], &v);
+					words[2] = (int)v;
 				}
-				*(int*)value = f[2];
+				*(int*)value = words[2];
 				return true;
 			}
 		}
@@ -128,12 +128,12 @@ internal partial class Module1
 	}
 
 	// An object reference is written as its address, 0 for nil.
-	internal static unsafe void dkn(omniObjRef* p, cdrStream* s)
+	internal static unsafe void MarshalObjRef(omniObjRef* p, cdrStream* s)
 	{
 		PutLong(s, (int)p);
 	}
 
-	internal static unsafe omniObjRef* dko(sbyte* repoId, cdrStream* s)
+	internal static unsafe omniObjRef* UnmarshalObjRef(sbyte* repoId, cdrStream* s)
 	{
 		return DuplicateObjRef((omniObjRef*)GetLong(s));
 	}
@@ -147,7 +147,7 @@ internal partial class Module1
 		return p;
 	}
 
-	internal static unsafe void dkx(omniObjRef* p)
+	internal static unsafe void ReleaseObjRef(omniObjRef* p)
 	{
 		if (--*(int*)p == 0)
 		{
@@ -156,11 +156,11 @@ internal partial class Module1
 	}
 
 	// The servant bases hold nothing to free.
-	internal static unsafe void dke(omniServant* servant)
+	internal static unsafe void Destroy(omniServant* servant)
 	{
 	}
 
-	internal static unsafe void dkf(PortableServer.ServantBase* servant)
+	internal static unsafe void Destroy(PortableServer.ServantBase* servant)
 	{
 	}
 }

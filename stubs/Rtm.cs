@@ -56,25 +56,25 @@ namespace SDOPackage
 
 internal partial class Module1
 {
-	internal static int dra() => 0;
+	internal static int InPortAnyHelperNil() => 0;
 
-	internal static int dow() => 0;
+	internal static int OutPortAnyHelperNil() => 0;
 
-	internal static unsafe RTC._objref_InPortAny* dqs() => null;
+	internal static unsafe RTC._objref_InPortAny* InPortAnyNil() => null;
 
-	internal static unsafe RTC._objref_OutPortAny* doe() => null;
+	internal static unsafe RTC._objref_OutPortAny* OutPortAnyNil() => null;
 
-	internal static unsafe void drb(int p)
+	internal static unsafe void InPortAnyHelperRelease(int p)
 	{
 		if (p != 0)
 		{
-			dkx((omniObjRef*)p);
+			ReleaseObjRef((omniObjRef*)p);
 		}
 	}
 
-	internal static void dox(int p) => drb(p);
+	internal static void OutPortAnyHelperRelease(int p) => InPortAnyHelperRelease(p);
 
-	internal static unsafe void doy(int p)
+	internal static unsafe void OutPortAnyHelperDuplicate(int p)
 	{
 		DuplicateObjRef((omniObjRef*)p);
 	}
@@ -82,124 +82,124 @@ internal partial class Module1
 	/// <summary>
 	/// Sets up the consumer base with a nil object reference at +4.
 	/// </summary>
-	internal static unsafe void ceo(RTC.CorbaConsumerBase* consumer)
+	internal static unsafe void InitCorbaConsumerBase(RTC.CorbaConsumerBase* consumer)
 	{
 		*(int*)((nint)consumer + 4) = 0;
 	}
 
-	internal static unsafe void dnc(SDOPackage._impl_SDO* p)
+	internal static unsafe void Destroy(SDOPackage._impl_SDO* p)
 	{
 	}
 
-	internal static unsafe void dnd(SDOPackage._impl_SDOService* p)
+	internal static unsafe void Destroy(SDOPackage._impl_SDOService* p)
 	{
 	}
 
-	internal static unsafe void dne(SDOPackage._impl_SDOSystemElement* p)
+	internal static unsafe void Destroy(SDOPackage._impl_SDOSystemElement* p)
 	{
 	}
 
-	internal static unsafe void dno(POA_RTC.Port* p)
+	internal static unsafe void Destroy(POA_RTC.Port* p)
 	{
 	}
 
-	internal static unsafe void dnp(POA_RTC.RTObject* p)
+	internal static unsafe void Destroy(POA_RTC.RTObject* p)
 	{
 	}
 
-	internal static unsafe void dnq(POA_RTC.OutPortAny* p)
+	internal static unsafe void Destroy(POA_RTC.OutPortAny* p)
 	{
 	}
 
-	internal static unsafe void dnr(POA_RTC.LightweightRTObject* p)
+	internal static unsafe void Destroy(POA_RTC.LightweightRTObject* p)
 	{
 	}
 
-	internal static unsafe void dns(POA_RTC.DataFlowParticipant* p)
+	internal static unsafe void Destroy(POA_RTC.DataFlowParticipant* p)
 	{
 	}
 
-	internal static unsafe void dnt(POA_RTC.DataFlowComponent* p)
+	internal static unsafe void Destroy(POA_RTC.DataFlowComponent* p)
 	{
 	}
 
-	internal static unsafe void dnu(POA_RTC.DataFlowComponentAction* p)
+	internal static unsafe void Destroy(POA_RTC.DataFlowComponentAction* p)
 	{
 	}
 
-	internal static unsafe void dnv(POA_RTC.ComponentAction* p)
+	internal static unsafe void Destroy(POA_RTC.ComponentAction* p)
 	{
 	}
 
-	internal static unsafe void dnw(POA_RTC.InPortAny* p)
+	internal static unsafe void Destroy(POA_RTC.InPortAny* p)
 	{
 	}
 
-	internal static unsafe void dny(POA_SDOPackage.SDO* p)
+	internal static unsafe void Destroy(POA_SDOPackage.SDO* p)
 	{
 	}
 
-	internal static unsafe void dnz(POA_SDOPackage.SDOSystemElement* p)
+	internal static unsafe void Destroy(POA_SDOPackage.SDOSystemElement* p)
 	{
 	}
 
-	internal static unsafe void doa(POA_SDOPackage.SDOService* p)
+	internal static unsafe void Destroy(POA_SDOPackage.SDOService* p)
 	{
 	}
 
-	internal static unsafe void dob(RTC.DataOutPort* p)
+	internal static unsafe void Destroy(RTC.DataOutPort* p)
 	{
 	}
 
-	internal static unsafe void dof(RTC._impl_LightweightRTObject* p)
+	internal static unsafe void Destroy(RTC._impl_LightweightRTObject* p)
 	{
 	}
 
-	internal static unsafe void dom(RTC.PortBase* p)
+	internal static unsafe void Destroy(RTC.PortBase* p)
 	{
 	}
 
-	internal static unsafe void don(RTC._impl_DataFlowComponent* p)
+	internal static unsafe void Destroy(RTC._impl_DataFlowComponent* p)
 	{
 	}
 
-	internal static unsafe void dot(RTC._impl_RTObject* p)
+	internal static unsafe void Destroy(RTC._impl_RTObject* p)
 	{
 	}
 
-	internal static unsafe void dou(RTC.DataInPort* p)
+	internal static unsafe void Destroy(RTC.DataInPort* p)
 	{
 	}
 
-	internal static unsafe void dqt(RTC._impl_InPortAny* p)
+	internal static unsafe void Destroy(RTC._impl_InPortAny* p)
 	{
 	}
 
-	internal static unsafe void drd(RTC._impl_OutPortAny* p)
+	internal static unsafe void Destroy(RTC._impl_OutPortAny* p)
 	{
 	}
 
-	internal static unsafe void drh(RTC._impl_DataFlowComponentAction* p)
+	internal static unsafe void Destroy(RTC._impl_DataFlowComponentAction* p)
 	{
 	}
 
-	internal static unsafe void dri(RTC._impl_DataFlowParticipant* p)
+	internal static unsafe void Destroy(RTC._impl_DataFlowParticipant* p)
 	{
 	}
 
-	internal static unsafe void drj(RTC._impl_ComponentAction* p)
+	internal static unsafe void Destroy(RTC._impl_ComponentAction* p)
 	{
 	}
 
-	internal static unsafe void drk(RTC._impl_Port* p)
+	internal static unsafe void Destroy(RTC._impl_Port* p)
 	{
 	}
 
-	internal static unsafe void crz(RTC.gq* p)
+	internal static unsafe void Destroy(RTC.InPortCorbaProvider* p)
 	{
 	}
 
-	internal static unsafe void csh(RTC.gs* p)
+	internal static unsafe void Destroy(RTC.OutPortCorbaProvider* p)
 	{
 	}
 }

@@ -34,20 +34,20 @@ public unsafe class MarshalTests
 	{
 		var types = new (IntPtr marshal, IntPtr unmarshal, int size, int longs)[]
 		{
-			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.bwm, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.bwn, 24, 2),
-			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.bwp, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.bwq, 32, 2),
-			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.bws, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.bwt, 32, 2),
-			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.bwv, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.bww, 48, 2),
-			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.bxk, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.bxl, 24, 2),
-			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.bxn, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.bxo, 32, 2),
-			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.bxq, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.bxr, 24, 2),
-			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.bxt, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.bxu, 32, 2),
-			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.bxw, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.bxx, 16, 4),
-			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.bxz, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.bya, 20, 5),
-			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.byc, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.byd, 16, 0),
-			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.byf, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.byg, 24, 0),
-			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.byi, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.byj, 8, 2),
-			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.byl, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.bym, 12, 3),
+			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.MarshalTimedVelocity, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.UnmarshalTimedVelocity, 24, 2),
+			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.MarshalTimedOdometry, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.UnmarshalTimedOdometry, 32, 2),
+			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.MarshalTimedObstacle, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.UnmarshalTimedObstacle, 32, 2),
+			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.MarshalTimedMovingObstacle, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.UnmarshalTimedMovingObstacle, 48, 2),
+			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.MarshalTimedPanTilt, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.UnmarshalTimedPanTilt, 24, 2),
+			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.MarshalTimedRollPitchYaw, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.UnmarshalTimedRollPitchYaw, 32, 2),
+			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.MarshalTimedXYDouble, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.UnmarshalTimedXYDouble, 24, 2),
+			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.MarshalTimedXYZDouble, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.UnmarshalTimedXYZDouble, 32, 2),
+			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.MarshalTimedXYLong, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.UnmarshalTimedXYLong, 16, 4),
+			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.MarshalTimedXYZLong, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.UnmarshalTimedXYZLong, 20, 5),
+			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.MarshalXYDouble, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.UnmarshalXYDouble, 16, 0),
+			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.MarshalXYZDouble, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.UnmarshalXYZDouble, 24, 0),
+			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.MarshalXYLong, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.UnmarshalXYLong, 8, 2),
+			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.MarshalXYZLong, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.UnmarshalXYZLong, 12, 3),
 		};
 		foreach (var t in types)
 		{
@@ -65,12 +65,12 @@ public unsafe class MarshalTests
 	{
 		var types = new (IntPtr marshal, IntPtr unmarshal, IntPtr setLength, int size, int longs)[]
 		{
-			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.bwy, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.bwz, (IntPtr)(delegate*<dg*, uint, void>)&Module1.cba, 32, 2),
-			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.bxe, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.bxf, (IntPtr)(delegate*<dh*, uint, void>)&Module1.cbc, 48, 2),
-			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.byo, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.byp, (IntPtr)(delegate*<di*, uint, void>)&Module1.cbe, 24, 0),
-			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.byu, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.byv, (IntPtr)(delegate*<dj*, uint, void>)&Module1.cbg, 12, 3),
-			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.bza, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.bzb, (IntPtr)(delegate*<dk*, uint, void>)&Module1.cbi, 16, 0),
-			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.bzg, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.bzh, (IntPtr)(delegate*<dl*, uint, void>)&Module1.cbk, 8, 2),
+			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.MarshalTimedObstacles, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.UnmarshalTimedObstacles, (IntPtr)(delegate*<TimedObstacleSeq*, uint, void>)&Module1.SetTimedObstacleSeqLength, 32, 2),
+			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.MarshalTimedMovingObstacles, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.UnmarshalTimedMovingObstacles, (IntPtr)(delegate*<TimedMovingObstacleSeq*, uint, void>)&Module1.SetTimedMovingObstacleSeqLength, 48, 2),
+			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.MarshalTimedXYZDoubleSeq, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.UnmarshalTimedXYZDoubleSeq, (IntPtr)(delegate*<XYZDoubleSeq*, uint, void>)&Module1.SetXYZDoubleSeqLength, 24, 0),
+			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.MarshalTimedXYZLongSeq, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.UnmarshalTimedXYZLongSeq, (IntPtr)(delegate*<XYZLongSeq*, uint, void>)&Module1.SetXYZLongSeqLength, 12, 3),
+			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.MarshalTimedXYDoubleSeq, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.UnmarshalTimedXYDoubleSeq, (IntPtr)(delegate*<XYDoubleSeq*, uint, void>)&Module1.SetXYDoubleSeqLength, 16, 0),
+			((IntPtr)(delegate*<cdrStream*, void*, void>)&Module1.MarshalTimedXYLongSeq, (IntPtr)(delegate*<cdrStream*, void**, void>)&Module1.UnmarshalTimedXYLongSeq, (IntPtr)(delegate*<XYLongSeq*, uint, void>)&Module1.SetXYLongSeqLength, 8, 2),
 		};
 		foreach (var t in types)
 		{
@@ -99,16 +99,16 @@ public unsafe class MarshalTests
 	{
 		RTC.TimedVelocity* velocity = (RTC.TimedVelocity*)Value(24, 2);
 		cdrStream* s = (cdrStream*)Module1.@new(16);
-		Module1.bwm(s, velocity);
+		Module1.MarshalTimedVelocity(s, velocity);
 		Any* any = (Any*)Module1.@new(12);
-		*(int*)any = (int)Module1.ye;
+		*(int*)any = (int)Module1._tc_TimedVelocity;
 		*(int*)((nint)any + 4) = (int)s;
 		RTC.TimedOdometry* other = null;
-		Assert.False(Module1.bkc(any, &other));
+		Assert.False(Module1.Extract(any, &other));
 		RTC.TimedVelocity* first = null, second = null;
-		Assert.True(Module1.bkc(any, &first));
+		Assert.True(Module1.Extract(any, &first));
 		Assert.Equal(Bytes(velocity, 24), Bytes(first, 24));
-		Assert.True(Module1.bkc(any, &second));
+		Assert.True(Module1.Extract(any, &second));
 		Assert.True(first == second);
 	}
 
@@ -116,8 +116,8 @@ public unsafe class MarshalTests
 	public void ReadingPastTheEndOfTheStreamThrows()
 	{
 		cdrStream* s = (cdrStream*)Module1.@new(16);
-		Module1.bwm(s, (RTC.TimedVelocity*)Value(24, 2));
+		Module1.MarshalTimedVelocity(s, (RTC.TimedVelocity*)Value(24, 2));
 		void** back = (void**)Module1.@new(4);
-		Assert.Throws<InvalidOperationException>(() => Module1.bwq(s, back));
+		Assert.Throws<InvalidOperationException>(() => Module1.UnmarshalTimedOdometry(s, back));
 	}
 }

@@ -14,24 +14,24 @@ public unsafe class ReferenceTests
 	{
 		int reference = NewReference(1);
 		cdrStream* s = (cdrStream*)Module1.@new(16);
-		Module1.bzm(s, (void*)reference);
-		Module1.bzm(s, null);
+		Module1.MarshalCameraInfo(s, (void*)reference);
+		Module1.MarshalCameraInfo(s, null);
 		int* back = stackalloc int[2];
-		Module1.bzn(s, (void**)back);
-		Module1.bzn(s, (void**)(back + 1));
+		Module1.UnmarshalCameraInfo(s, (void**)back);
+		Module1.UnmarshalCameraInfo(s, (void**)(back + 1));
 		Assert.Equal(reference, back[0]);
 		Assert.Equal(2, *(int*)reference);
 		Assert.Equal(0, back[1]);
-		Module1.bzo((void*)back[0]);
+		Module1.FreeCameraInfo((void*)back[0]);
 		Assert.Equal(1, *(int*)reference);
-		Module1.bzo(null);
+		Module1.FreeCameraInfo(null);
 	}
 
 	[Fact]
 	public void SlotReleasesTheReferenceItHeldWhenGivenAnother()
 	{
 		int first = NewReference(2), second = NewReference(1);
-		ey* slot = Module1.InitOutPortAnyRef((ey*)Module1.@new(4));
+		OutPortAnyRef* slot = Module1.InitOutPortAnyRef((OutPortAnyRef*)Module1.@new(4));
 		Module1.AssignOutPortAnyRef(slot, (RTC._objref_OutPortAny*)first);
 		Module1.AssignOutPortAnyRef(slot, (RTC._objref_OutPortAny*)second);
 		Assert.Equal(1, *(int*)first);
@@ -44,9 +44,9 @@ public unsafe class ReferenceTests
 	public void CopiedSlotAddsAReference()
 	{
 		int reference = NewReference(1);
-		ey* slot = (ey*)Module1.@new(4);
+		OutPortAnyRef* slot = (OutPortAnyRef*)Module1.@new(4);
 		*(int*)slot = reference;
-		ey* copy = Module1.InitOutPortAnyRef((ey*)Module1.@new(4), slot);
+		OutPortAnyRef* copy = Module1.InitOutPortAnyRef((OutPortAnyRef*)Module1.@new(4), slot);
 		Assert.Equal(reference, *(int*)copy);
 		Assert.Equal(2, *(int*)reference);
 	}
@@ -54,9 +54,9 @@ public unsafe class ReferenceTests
 	[Fact]
 	public void ConsumersStartWithNilReferences()
 	{
-		RTC.en* map = (RTC.en*)Module1.@new(12);
-		RTC.ef* outPort = (RTC.ef*)Module1.@new(12);
-		RTC.eg* inPort = (RTC.eg*)Module1.@new(12);
+		RTC.MapInfoConsumer* map = (RTC.MapInfoConsumer*)Module1.@new(12);
+		RTC.OutPortAnyConsumer* outPort = (RTC.OutPortAnyConsumer*)Module1.@new(12);
+		RTC.InPortAnyConsumer* inPort = (RTC.InPortAnyConsumer*)Module1.@new(12);
 		*(int*)((nint)map + 4) = 1;
 		// Blocks that held an earlier object: the reference slots are built, not released.
 		int stale = NewReference(4);
@@ -72,8 +72,8 @@ public unsafe class ReferenceTests
 	public void EveryServantTeardownRunsOnABlock()
 	{
 		void* p = Module1.@new(256);
-		Module1.btt((POA_CameraInfo*)p);
-		Module1.btw((POA_LRFInfo*)p);
+		Module1.DestroyCameraInfoServant((POA_CameraInfo*)p);
+		Module1.DestroyLRFInfoServant((POA_LRFInfo*)p);
 		Module1.DestroyLightweightRTObjectServant((POA_RTC.LightweightRTObject*)p);
 		Module1.DestroySdoSystemElementServant((POA_SDOPackage.SDOSystemElement*)p);
 		Module1.DestroySdoServant((POA_SDOPackage.SDO*)p);
@@ -87,8 +87,8 @@ public unsafe class ReferenceTests
 		Module1.DestroyPortImpl((RTC._impl_Port*)p);
 		Module1.DestroySdoServiceServant((POA_SDOPackage.SDOService*)p);
 		Module1.DestroyPortServant((POA_RTC.Port*)p);
-		Module1.DestroyInPortAny((RTC.gq*)p);
-		Module1.DestroyOutPortAny((RTC.gs*)p);
+		Module1.DestroyInPortAny((RTC.InPortCorbaProvider*)p);
+		Module1.DestroyOutPortAny((RTC.OutPortCorbaProvider*)p);
 		Module1.DestroyInPortAnyImpl((RTC._impl_InPortAny*)p);
 		Module1.DestroyInPortAnyServant((POA_RTC.InPortAny*)p);
 		Module1.DestroyOutPortAnyImpl((RTC._impl_OutPortAny*)p);

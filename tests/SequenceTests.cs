@@ -12,20 +12,20 @@ public unsafe class SequenceTests
 	[Fact]
 	public void LengthGrowsKeepingElementsAndShrinksKeepingTheBuffer()
 	{
-		dg* seq = Module1.cao((dg*)Module1.@new(16));
-		Module1.cba(seq, 3);
+		TimedObstacleSeq* seq = Module1.InitTimedObstacleSeq((TimedObstacleSeq*)Module1.@new(16));
+		Module1.SetTimedObstacleSeqLength(seq, 3);
 		Assert.Equal(3, *(int*)((nint)seq + 4));
 		int* buffer = (int*)*(int*)((nint)seq + 12);
 		for (int i = 0; i < 3; i++)
 		{
 			buffer[i * 8] = 100 + i;
 		}
-		Module1.cba(seq, 5);
+		Module1.SetTimedObstacleSeqLength(seq, 5);
 		int* grown = (int*)*(int*)((nint)seq + 12);
 		Assert.Equal(5, *(int*)seq);
 		Assert.Equal(new[] { 100, 101, 102 }, new[] { grown[0], grown[8], grown[16] });
 		Assert.True(Freed(buffer));
-		Module1.cba(seq, 2);
+		Module1.SetTimedObstacleSeqLength(seq, 2);
 		Assert.Equal(2, *(int*)((nint)seq + 4));
 		Assert.True(grown == (int*)*(int*)((nint)seq + 12));
 	}
@@ -33,23 +33,23 @@ public unsafe class SequenceTests
 	[Fact]
 	public void BoundedSequencePastItsMaxThrows()
 	{
-		di* seq = Module1.cas((di*)Module1.@new(16));
+		XYZDoubleSeq* seq = Module1.InitXYZDoubleSeq((XYZDoubleSeq*)Module1.@new(16));
 		*(int*)seq = 2;
 		*((byte*)seq + 9) = 1;
-		Module1.cbe(seq, 2);
-		Assert.Throws<IndexOutOfRangeException>(() => Module1.cbe(seq, 3));
+		Module1.SetXYZDoubleSeqLength(seq, 2);
+		Assert.Throws<IndexOutOfRangeException>(() => Module1.SetXYZDoubleSeqLength(seq, 3));
 		Assert.Equal(2, *(int*)((nint)seq + 4));
 	}
 
 	[Fact]
 	public void CopyHasTheSameElementsInItsOwnBuffer()
 	{
-		cz* seq = Module1.bzt((cz*)Module1.@new(16));
-		Module1.cba((dg*)seq, 2);
+		UnboundedTimedObstacleSeq* seq = Module1.InitUnboundedTimedObstacleSeq((UnboundedTimedObstacleSeq*)Module1.@new(16));
+		Module1.SetTimedObstacleSeqLength((TimedObstacleSeq*)seq, 2);
 		int* buffer = (int*)*(int*)((nint)seq + 12);
 		buffer[0] = 5;
 		buffer[15] = 6;
-		cz* copy = Module1.bzt((cz*)Module1.@new(16), seq);
+		UnboundedTimedObstacleSeq* copy = Module1.InitUnboundedTimedObstacleSeq((UnboundedTimedObstacleSeq*)Module1.@new(16), seq);
 		int* copied = (int*)*(int*)((nint)copy + 12);
 		Assert.True(copied != buffer);
 		Assert.Equal(2, *(int*)((nint)copy + 4));
@@ -59,24 +59,24 @@ public unsafe class SequenceTests
 	[Fact]
 	public void HolderFreesTheSequenceItHeldWhenGivenAnother()
 	{
-		df* holder = Module1.caf((df*)Module1.@new(4));
+		TimedDoubleSeq_var* holder = Module1.InitTimedDoubleSeqVar((TimedDoubleSeq_var*)Module1.@new(4));
 		RTC.TimedDoubleSeq* first = (RTC.TimedDoubleSeq*)Module1.@new(24), second = (RTC.TimedDoubleSeq*)Module1.@new(24);
-		Module1.bzs((aa*)((nint)first + 8));
-		Module1.bzs((aa*)((nint)second + 8));
+		Module1.InitUnboundedDoubleSeq((UnboundedDoubleSeq*)((nint)first + 8));
+		Module1.InitUnboundedDoubleSeq((UnboundedDoubleSeq*)((nint)second + 8));
 		void* values = Module1.@new(16);
 		*(int*)((nint)first + 20) = (int)values;
-		Module1.cah(holder, first);
-		Module1.cah(holder, second);
+		Module1.AssignTimedDoubleSeqVar(holder, first);
+		Module1.AssignTimedDoubleSeqVar(holder, second);
 		Assert.True(Freed(first));
 		Assert.True(Freed(values));
 		Assert.False(Freed(second));
-		Assert.True(Module1.cai(holder) == second);
+		Assert.True(Module1.GetTimedDoubleSeq(holder) == second);
 	}
 
 	[Fact]
 	public void NameValueAtStepsBy24AndStopsAtTheLength()
 	{
-		ec* list = (ec*)Module1.@new(16);
+		NameValueSeq* list = (NameValueSeq*)Module1.@new(16);
 		*(int*)((nint)list + 4) = 3;
 		*(int*)((nint)list + 12) = (int)Module1.@new(72);
 		Assert.Equal(*(int*)((nint)list + 12) + 48, (int)Module1.NameValueAt(list, 2));

@@ -29,10 +29,10 @@ public unsafe class StartTests
 	[Fact]
 	public void StartUpCopiesEachMadeTypeCodeToItsPublicOne()
 	{
-		long[] made = { (long)Module1.zw, (long)Module1.vb, (long)Module1.wv, (long)Module1.ya, (long)Module1.zg, (long)Module1.xo, (long)Module1.wk, (long)Module1.so, (long)Module1.zv, (long)Module1.ug, (long)Module1.uu, (long)Module1.wj, (long)Module1.xa, (long)Module1.sq, (long)Module1.sz, (long)Module1.vl, (long)Module1.sw, (long)Module1.th, (long)Module1.xj, (long)Module1.si };
-		long[] copies = { (long)Module1.ye, (long)Module1.yi, (long)Module1.yh, (long)Module1.wa, (long)Module1.xg, (long)Module1.yg, (long)Module1.wl, (long)Module1.xl, (long)Module1.yk, (long)Module1.tb, (long)Module1.xx, (long)Module1.yj, (long)Module1.sl, (long)Module1.yf, (long)Module1.ym, (long)Module1.xd, (long)Module1.vi, (long)Module1.yd, (long)Module1.wr, (long)Module1.yl };
+		long[] made = { (long)Module1.timedVelocityTypeCode, (long)Module1.timedOdometryTypeCode, (long)Module1.timedObstacleTypeCode, (long)Module1.timedMovingObstacleTypeCode, (long)Module1.timedObstaclesTypeCode, (long)Module1.timedMovingObstaclesTypeCode, (long)Module1.timedPanTiltTypeCode, (long)Module1.timedRollPitchYawTypeCode, (long)Module1.timedXYDoubleTypeCode, (long)Module1.timedXYZDoubleTypeCode, (long)Module1.timedXYLongTypeCode, (long)Module1.timedXYZLongTypeCode, (long)Module1.xyDoubleTypeCode, (long)Module1.xyzDoubleTypeCode, (long)Module1.xyLongTypeCode, (long)Module1.xyzLongTypeCode, (long)Module1.timedXYZDoubleSeqTypeCode, (long)Module1.timedXYZLongSeqTypeCode, (long)Module1.timedXYDoubleSeqTypeCode, (long)Module1.timedXYLongSeqTypeCode };
+		long[] copies = { (long)Module1._tc_TimedVelocity, (long)Module1._tc_TimedOdometry, (long)Module1._tc_TimedObstacle, (long)Module1._tc_TimedMovingObstacle, (long)Module1._tc_TimedObstacles, (long)Module1._tc_TimedMovingObstacles, (long)Module1._tc_TimedPanTilt, (long)Module1._tc_TimedRollPitchYaw, (long)Module1._tc_TimedXYDouble, (long)Module1._tc_TimedXYZDouble, (long)Module1._tc_TimedXYLong, (long)Module1._tc_TimedXYZLong, (long)Module1._tc_XYDouble, (long)Module1._tc_XYZDouble, (long)Module1._tc_XYLong, (long)Module1._tc_XYZLong, (long)Module1._tc_TimedXYZDoubleSeq, (long)Module1._tc_TimedXYZLongSeq, (long)Module1._tc_TimedXYDoubleSeq, (long)Module1._tc_TimedXYLongSeq };
 		Assert.Equal(made, copies);
 		Assert.Equal(20, made.Where(p => p != 0).Distinct().Count());
-		Assert.Equal(*(int*)Module1.bje, Module1.ub);
+		Assert.Equal(*(int*)Module1.libraryVersionAddress, Module1.libraryVersion);
 	}
 }
