@@ -90,25 +90,22 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// The component pointer is stored in the static field before the thread starts, so RunForm sees it
-    /// from its first instruction. The method returns RTC_OK without waiting for the window, and
+    /// The component pointer is stored in the static field before the thread starts, so RunForm sees
+    /// it from its first instruction. The method returns RTC_OK without waiting for the window, and
     /// each activation starts another thread.
     /// </summary>
     internal static unsafe RTC.ReturnCode_t OnActivated(UsageSample* component, int ec_id) {
-        System.Threading.Thread formThread = null;
         sample = component;
-        formThread = new System.Threading.Thread(new System.Threading.ThreadStart(RunForm));
+        System.Threading.Thread formThread = new System.Threading.Thread(new System.Threading.ThreadStart(RunForm));
         formThread.Start();
-        RTC.ReturnCode_t result = RTC.ReturnCode_t.RTC_OK;
-        return result;
+        return RTC.ReturnCode_t.RTC_OK;
     }
 
     /// <summary>
     /// Nothing here stops the window thread started in OnActivated.
     /// </summary>
     internal static unsafe RTC.ReturnCode_t OnDeactivated(UsageSample* component, int ec_id) {
-        RTC.ReturnCode_t result = RTC.ReturnCode_t.RTC_OK;
-        return result;
+        return RTC.ReturnCode_t.RTC_OK;
     }
 
     /// <summary>
@@ -120,8 +117,7 @@ internal partial class Module1 {
         if (index_ >= (uint)(*(int*)((nint)list + 4))) {
             _CORBA_bound_check_error();
         }
-        SDOPackage.NameValue* element = (SDOPackage.NameValue*)(*(int*)((nint)list + 12) + (int)(index_ * 24u));
-        return element;
+        return (SDOPackage.NameValue*)(*(int*)((nint)list + 12) + (int)(index_ * 24u));
     }
 
     internal static unsafe void InitOutPortAnyConsumer(RTC.OutPortAnyConsumer* consumer) {
@@ -141,8 +137,7 @@ internal partial class Module1 {
 
     internal static unsafe sbyte* GetName(RTC.TimedOdometryInPort* port) {
         // Returns the name held in the string member at +40.
-        sbyte* name = GetCString((std.basic_string*)((nint)port + 40));
-        return name;
+        return GetCString((std.basic_string*)((nint)port + 40));
     }
 
     internal static unsafe void SetValue(RTC.TimedOdometryInPort* port, RTC.TimedOdometry* value) {
@@ -152,14 +147,12 @@ internal partial class Module1 {
     /// Returns the slot count at +4, which Put uses as the wrap divisor.
     /// </summary>
     internal static unsafe int GetBufferLength(RTC.TimedOdometryRingBuffer* buffer) {
-        int length = *(int*)((nint)buffer + 4);
-        return length;
+        return *(int*)((nint)buffer + 4);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsFull(RTC.TimedOdometryRingBuffer* buffer) {
-        bool full = false;
-        return full;
+        return false;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -170,8 +163,7 @@ internal partial class Module1 {
         } else {
             isNew = 0;
         }
-        bool result = isNew != 0;
-        return result;
+        return isNew != 0;
     }
 
     /// <summary>
@@ -192,8 +184,7 @@ internal partial class Module1 {
     /// Put. ReadBufferElement clears the byte at offset 32 of that slot before handing it out.
     /// </summary>
     internal static unsafe RTC.TimedOdometry* Get(RTC.TimedOdometryRingBuffer* buffer) {
-        RTC.TimedOdometry* data = ReadBufferElement(BufferElementAt((std.BufferVector*)((nint)buffer + 16), (uint)(*(int*)((nint)buffer + 12))));
-        return data;
+        return ReadBufferElement(BufferElementAt((std.BufferVector*)((nint)buffer + 16), (uint)(*(int*)((nint)buffer + 12))));
     }
 
     /// <summary>
@@ -201,8 +192,7 @@ internal partial class Module1 {
     /// pointer does not change what IsNew reports.
     /// </summary>
     internal static unsafe RTC.TimedOdometry* GetRef(RTC.TimedOdometryRingBuffer* buffer) {
-        RTC.TimedOdometry* data = (RTC.TimedOdometry*)BufferElementAt((std.BufferVector*)((nint)buffer + 16), (uint)(*(int*)((nint)buffer + 12)));
-        return data;
+        return (RTC.TimedOdometry*)BufferElementAt((std.BufferVector*)((nint)buffer + 16), (uint)(*(int*)((nint)buffer + 12)));
     }
 
     internal static unsafe void InitMapInfoConsumer(RTC.MapInfoConsumer* consumer) {
@@ -217,7 +207,7 @@ internal partial class Module1 {
         // Allocates a normal handle with no target; AssignForm fills the target in later. The
         // handle is kept as a 32-bit int at root, which only holds a full handle value in a 32-bit
         // process.
-        System.IntPtr handle = (nint)System.Runtime.InteropServices.GCHandle.Alloc((object)null);
+        System.IntPtr handle = (nint)System.Runtime.InteropServices.GCHandle.Alloc(null);
         *(int*)root = (int)handle.ToPointer();
         return root;
     }
@@ -232,31 +222,25 @@ internal partial class Module1 {
 
     [System.Diagnostics.DebuggerStepThrough]
     internal static unsafe FormHandle* AssignForm(FormHandle* root, UsageSampleComp.MyForm t) {
-        FormHandle* result;
         nint handlePointer = new System.IntPtr(*(int*)root);
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePointer;
-        handle.Target = (object)t;
-        result = root;
-        return result;
+        handle.Target = t;
+        return root;
     }
 
     /// <summary>
     /// Returns null when no form has been assigned yet, since the handle starts with a null target.
     /// </summary>
     internal static unsafe UsageSampleComp.MyForm GetForm(FormHandle* root) {
-        UsageSampleComp.MyForm form;
         nint handlePointer = new System.IntPtr(*(int*)root);
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePointer;
-        form = (UsageSampleComp.MyForm)handle.Target;
-        return form;
+        return (UsageSampleComp.MyForm)handle.Target;
     }
 
     internal static unsafe UsageSampleComp.MyForm GetFormTarget(FormHandle* root) {
-        UsageSampleComp.MyForm form;
         nint handlePointer = new System.IntPtr(*(int*)root);
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePointer;
-        form = (UsageSampleComp.MyForm)handle.Target;
-        return form;
+        return (UsageSampleComp.MyForm)handle.Target;
     }
 
     internal static unsafe void DestroyList(std.List* list) {
@@ -275,13 +259,11 @@ internal partial class Module1 {
     internal static unsafe InPortAnyRef* AssignInPortAnyRef(InPortAnyRef* reference, RTC._objref_InPortAny* p) {
         InPortAnyHelperRelease(*(int*)reference);
         *(int*)reference = (int)p;
-        InPortAnyRef* result = reference;
-        return result;
+        return reference;
     }
 
     internal static unsafe RTC._objref_InPortAny* GetInPortAnyRef(InPortAnyRef* reference) {
-        RTC._objref_InPortAny* objref = (RTC._objref_InPortAny*)*(int*)reference;
-        return objref;
+        return (RTC._objref_InPortAny*)*(int*)reference;
     }
 
     internal static unsafe void ReleaseOutPortAnyRef(OutPortAnyRef* reference) {
@@ -295,13 +277,11 @@ internal partial class Module1 {
     internal static unsafe OutPortAnyRef* AssignOutPortAnyRef(OutPortAnyRef* reference, RTC._objref_OutPortAny* p) {
         OutPortAnyHelperRelease(*(int*)reference);
         *(int*)reference = (int)p;
-        OutPortAnyRef* result = reference;
-        return result;
+        return reference;
     }
 
     internal static unsafe RTC._objref_OutPortAny* GetOutPortAnyRef(OutPortAnyRef* reference) {
-        RTC._objref_OutPortAny* objref = (RTC._objref_OutPortAny*)*(int*)reference;
-        return objref;
+        return (RTC._objref_OutPortAny*)*(int*)reference;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -338,8 +318,7 @@ internal partial class Module1 {
         if (_Pos >= BufferVectorSize(vector)) {
             _invalid_parameter_noinfo();
         }
-        RTC.TimedOdometryRingBuffer.Element* element = (RTC.TimedOdometryRingBuffer.Element*)(*(int*)((nint)vector + 12) + (int)(_Pos * 40u));
-        return element;
+        return (RTC.TimedOdometryRingBuffer.Element*)(*(int*)((nint)vector + 12) + (int)(_Pos * 40u));
     }
 
     internal static unsafe MapInfoRef* InitMapInfoRef(MapInfoRef* reference) {
@@ -357,8 +336,7 @@ internal partial class Module1 {
     internal static unsafe MapInfoRef* AssignMapInfoRef(MapInfoRef* reference, _objref_MapInfo* p) {
         MapInfoHelperRelease(*(int*)reference);
         *(int*)reference = (int)p;
-        MapInfoRef* result = reference;
-        return result;
+        return reference;
     }
 
     /// <summary>
@@ -367,8 +345,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe RTC.TimedOdometry* ReadBufferElement(RTC.TimedOdometryRingBuffer.Element* element) {
         *(sbyte*)((nint)element + 32) = 0;
-        RTC.TimedOdometry* data = (RTC.TimedOdometry*)element;
-        return data;
+        return (RTC.TimedOdometry*)element;
     }
 
     internal static unsafe void DestroyContainer(std.Container* container) {
@@ -376,13 +353,11 @@ internal partial class Module1 {
     }
 
     internal static unsafe uint PublisherVectorMaxSize(std.PublisherVector* vector) {
-        uint maxSize = PublisherAllocatorMaxSize((std.PublisherAllocator*)((nint)vector + 8));
-        return maxSize;
+        return PublisherAllocatorMaxSize((std.PublisherAllocator*)((nint)vector + 8));
     }
 
     internal static unsafe RTC.OutPortBase.Publisher** AllocatePublishers(std.PublisherAllocator* allocator, uint _Count) {
-        RTC.OutPortBase.Publisher** publishers = NewPublishers(_Count, 0);
-        return publishers;
+        return NewPublishers(_Count, 0);
     }
 
     /// <summary>
@@ -412,8 +387,7 @@ internal partial class Module1 {
         } else {
             limited = 1u;
         }
-        uint maxSize = limited;
-        return maxSize;
+        return limited;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -462,24 +436,20 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe std.BufferIterator* BufferVectorBegin(std.BufferVector* vector, std.BufferIterator* iterator) {
         InitBufferIterator(iterator, (RTC.TimedOdometryRingBuffer.Element*)*(int*)((nint)vector + 12), (std._Container_base_aux*)vector);
-        std.BufferIterator* result = iterator;
-        return result;
+        return iterator;
     }
 
     internal static unsafe std.BufferIterator* BufferVectorEnd(std.BufferVector* vector, std.BufferIterator* iterator) {
         InitBufferIterator(iterator, (RTC.TimedOdometryRingBuffer.Element*)*(int*)((nint)vector + 16), (std._Container_base_aux*)vector);
-        std.BufferIterator* result = iterator;
-        return result;
+        return iterator;
     }
 
     internal static unsafe uint BufferVectorMaxSize(std.BufferVector* vector) {
-        uint maxSize = BufferAllocatorMaxSize((std.BufferAllocator*)((nint)vector + 8));
-        return maxSize;
+        return BufferAllocatorMaxSize((std.BufferAllocator*)((nint)vector + 8));
     }
 
     internal static unsafe RTC.TimedOdometryRingBuffer.Element* AllocateBufferElements(std.BufferAllocator* allocator, uint _Count) {
-        RTC.TimedOdometryRingBuffer.Element* elements = NewBufferElements(_Count, 0);
-        return elements;
+        return NewBufferElements(_Count, 0);
     }
 
     /// <summary>
@@ -493,8 +463,7 @@ internal partial class Module1 {
         } else {
             count = (*(int*)((nint)vector + 20) - *(int*)((nint)vector + 12)) / 40;
         }
-        uint capacity = (uint)count;
-        return capacity;
+        return (uint)count;
     }
 
     /// <summary>
@@ -502,8 +471,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe RTC.TimedOdometryRingBuffer.Element* FillBufferElements(std.BufferVector* vector, RTC.TimedOdometryRingBuffer.Element* _Ptr, uint _Count, RTC.TimedOdometryRingBuffer.Element* _Val) {
         UninitializedFillElements(_Ptr, _Count, _Val, (std.BufferAllocator*)((nint)vector + 8));
-        RTC.TimedOdometryRingBuffer.Element* end = (RTC.TimedOdometryRingBuffer.Element*)((nint)_Ptr + (int)(_Count * 40u));
-        return end;
+        return (RTC.TimedOdometryRingBuffer.Element*)((nint)_Ptr + (int)(_Count * 40u));
     }
 
     /// <summary>
@@ -518,8 +486,7 @@ internal partial class Module1 {
         } else {
             limited = 1u;
         }
-        uint maxSize = limited;
-        return maxSize;
+        return limited;
     }
 
     internal static unsafe std.BufferIterator* InitBufferIterator(std.BufferIterator* iterator, RTC.TimedOdometryRingBuffer.Element* _Ptr, std._Container_base_aux* _Pvector) {
@@ -529,8 +496,7 @@ internal partial class Module1 {
 
     internal static unsafe std.BufferIterator* AdvanceBufferIterator(std.BufferIterator* iterator, int _Off) {
         AdvanceBufferConstIterator((std.BufferConstIterator*)iterator, _Off);
-        std.BufferIterator* result = iterator;
-        return result;
+        return iterator;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -541,8 +507,7 @@ internal partial class Module1 {
         } else {
             notEqual = 0;
         }
-        bool result = notEqual != 0;
-        return result;
+        return notEqual != 0;
     }
 
     /// <summary>
@@ -572,8 +537,7 @@ internal partial class Module1 {
             _invalid_parameter_noinfo();
         }
         *(int*)((nint)iterator + 4) = *(int*)((nint)iterator + 4) + _Off * 40;
-        std.BufferConstIterator* result = iterator;
-        return result;
+        return iterator;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -587,8 +551,7 @@ internal partial class Module1 {
         } else {
             equal = 0;
         }
-        bool result = equal != 0;
-        return result;
+        return equal != 0;
     }
 
     internal static unsafe std.RandomAccessIteratorBase* InitRandomAccessIteratorBase(std.RandomAccessIteratorBase* iterator) {
@@ -606,8 +569,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe RTC.TimedOdometryRingBuffer.Element* CopyBufferElements(std.BufferVector* vector, RTC.TimedOdometryRingBuffer.Element* _First, RTC.TimedOdometryRingBuffer.Element* _Last, RTC.TimedOdometryRingBuffer.Element* _Ptr) {
-        RTC.TimedOdometryRingBuffer.Element* end = UninitializedCopyElements(_First, _Last, _Ptr, (std.BufferAllocator*)((nint)vector + 8));
-        return end;
+        return UninitializedCopyElements(_First, _Last, _Ptr, (std.BufferAllocator*)((nint)vector + 8));
     }
 
     internal static unsafe std.ReboundAllocator* ConvertBufferAllocator(std.ReboundAllocator* allocator, std.BufferAllocator* other) {
@@ -628,8 +590,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe std.random_access_iterator_tag* GetIteratorCategory(std.random_access_iterator_tag* category, RTC.TimedOdometryRingBuffer.Element** first, RTC.TimedOdometryRingBuffer.Element** second) {
-        std.random_access_iterator_tag* result = category;
-        return result;
+        return category;
     }
 
     internal static unsafe std._Undefined_move_tag GetMoveCategory(RTC.TimedOdometryRingBuffer.Element** iterator) {
@@ -778,8 +739,7 @@ internal partial class Module1 {
         if (index_ >= (uint)(*(int*)((nint)list + 4))) {
             _CORBA_bound_check_error();
         }
-        SDOPackage.NameValue* element = (SDOPackage.NameValue*)(*(int*)((nint)list + 12) + (int)(index_ * 24u));
-        return element;
+        return (SDOPackage.NameValue*)(*(int*)((nint)list + 12) + (int)(index_ * 24u));
     }
 
     internal static unsafe InPortAnyRef* InitInPortAnyRef(InPortAnyRef* reference) {
@@ -809,14 +769,12 @@ internal partial class Module1 {
         } else {
             count = *(int*)((nint)vector + 20) - *(int*)((nint)vector + 12) >> 2;
         }
-        uint capacity = (uint)count;
-        return capacity;
+        return (uint)count;
     }
 
     internal static unsafe std.IntIterator* IntVectorEnd(std.IntVector* vector, std.IntIterator* iterator) {
         InitIntIterator(iterator, *(int*)((nint)vector + 16), (std._Container_base_aux*)vector);
-        std.IntIterator* result = iterator;
-        return result;
+        return iterator;
     }
 
     /// <summary>
@@ -824,8 +782,7 @@ internal partial class Module1 {
     /// elements. It is 0 for a null vector because both pointers are then zero.
     /// </summary>
     internal static unsafe uint IntVectorSize(std.IntVector* vector) {
-        uint size = (uint)(*(int*)((nint)vector + 16) - *(int*)((nint)vector + 12) >> 2);
-        return size;
+        return (uint)(*(int*)((nint)vector + 16) - *(int*)((nint)vector + 12) >> 2);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -868,8 +825,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe int* FillInts(std.IntVector* vector, int* _Ptr, uint _Count, int* _Val) {
         UninitializedFillInts(_Ptr, _Count, _Val, (std.IntAllocator*)((nint)vector + 8));
-        int* end = (int*)((nint)_Ptr + (int)(_Count * 4u));
-        return end;
+        return (int*)((nint)_Ptr + (int)(_Count * 4u));
     }
 
     internal static unsafe std.IntAllocator* InitIntAllocator(std.IntAllocator* allocator) {
@@ -892,22 +848,19 @@ internal partial class Module1 {
         } else {
             count = *(int*)((nint)vector + 20) - *(int*)((nint)vector + 12) >> 2;
         }
-        uint capacity = (uint)count;
-        return capacity;
+        return (uint)count;
     }
 
     internal static unsafe std.ProviderIterator* ProviderVectorEnd(std.ProviderVector* vector, std.ProviderIterator* iterator) {
         InitProviderIterator(iterator, *(int*)((nint)vector + 16), (std._Container_base_aux*)vector);
-        std.ProviderIterator* result = iterator;
-        return result;
+        return iterator;
     }
 
     /// <summary>
     /// Counts the constructed elements only, from first to last.
     /// </summary>
     internal static unsafe uint ProviderVectorSize(std.ProviderVector* vector) {
-        uint size = (uint)(*(int*)((nint)vector + 16) - *(int*)((nint)vector + 12) >> 2);
-        return size;
+        return (uint)(*(int*)((nint)vector + 16) - *(int*)((nint)vector + 12) >> 2);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -949,8 +902,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe RTC.InPortProvider** FillProviders(std.ProviderVector* vector, RTC.InPortProvider** _Ptr, uint _Count, RTC.InPortProvider** _Val) {
         UninitializedFillProviders(_Ptr, _Count, _Val, (std.ProviderAllocator*)((nint)vector + 8));
-        RTC.InPortProvider** end = (RTC.InPortProvider**)((nint)_Ptr + (int)(_Count * 4u));
-        return end;
+        return (RTC.InPortProvider**)((nint)_Ptr + (int)(_Count * 4u));
     }
 
     internal static unsafe std.ProviderAllocator* InitProviderAllocator(std.ProviderAllocator* allocator) {
@@ -984,8 +936,7 @@ internal partial class Module1 {
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsEmpty(RTC.TimedOdometryRingBuffer* buffer) {
-        bool read = *(byte*)((nint)BufferElementAt((std.BufferVector*)((nint)buffer + 16), (uint)(*(int*)((nint)buffer + 12))) + 32) == 0;
-        return read;
+        return *(byte*)((nint)BufferElementAt((std.BufferVector*)((nint)buffer + 16), (uint)(*(int*)((nint)buffer + 12))) + 32) == 0;
     }
 
     /// <summary>

@@ -7,8 +7,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static sbyte* GetLRFInfoRepositoryId(_impl_LRFInfo *servant)
 	{
-		sbyte* direct_result= lrfInfoRepositoryId;
-		return direct_result;
+		return lrfInfoRepositoryId;
 	}
 	/// <summary>
 	/// The teardown runs in a fixed order: the servant part at +8, then the base servant at +48,
@@ -145,8 +144,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool Extract(Any *_a, RTC.TimedVelocity **_sp)
 	{
-		bool direct_result= ExtractTimedVelocity(_a, _sp);
-		return direct_result;
+		return ExtractTimedVelocity(_a, _sp);
 	}
 	internal unsafe static void MarshalTimedOdometry(cdrStream *_s, void *_v)
 	{
@@ -170,8 +168,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool Extract(Any *_a, RTC.TimedOdometry **_sp)
 	{
-		bool direct_result= ExtractTimedOdometry(_a, _sp);
-		return direct_result;
+		return ExtractTimedOdometry(_a, _sp);
 	}
 	internal unsafe static void MarshalTimedObstacle(cdrStream *_s, void *_v)
 	{
@@ -192,8 +189,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool Extract(Any *_a, RTC.TimedObstacle **_sp)
 	{
-		bool direct_result= ExtractTimedObstacle(_a, _sp);
-		return direct_result;
+		return ExtractTimedObstacle(_a, _sp);
 	}
 	internal unsafe static void MarshalTimedMovingObstacle(cdrStream *_s, void *_v)
 	{
@@ -215,8 +211,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool Extract(Any *_a, RTC.TimedMovingObstacle **_sp)
 	{
-		bool direct_result= ExtractTimedMovingObstacle(_a, _sp);
-		return direct_result;
+		return ExtractTimedMovingObstacle(_a, _sp);
 	}
 	internal unsafe static void MarshalTimedObstacles(cdrStream *_s, void *_v)
 	{
@@ -237,12 +232,10 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void FreeTimedObstacles(void *_v)
 	{
-		RTC.TimedObstacles *self;
-		RTC.TimedObstacles *objRef= (RTC.TimedObstacles*)_v;
-		self= objRef;
+		RTC.TimedObstacles *self= (RTC.TimedObstacles*)_v;
 		if (self != null)
 		{
-			void* direct_result= DeleteTimedObstacles(self, 1);
+			DeleteTimedObstacles(self, 1);
 		}
 	}
 	/// <summary>
@@ -256,8 +249,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* direct_result= (void*)self;
-		return direct_result;
+		return self;
 	}
 	/// <summary>
 	/// Only the sequence member at +8 needs teardown, because the rest of the value owns no heap
@@ -270,8 +262,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool Extract(Any *_a, RTC.TimedObstacles **_sp)
 	{
-		bool direct_result= ExtractTimedObstacles(_a, _sp);
-		return direct_result;
+		return ExtractTimedObstacles(_a, _sp);
 	}
 	internal unsafe static void MarshalTimedMovingObstacles(cdrStream *_s, void *_v)
 	{
@@ -285,12 +276,10 @@ internal partial class Module1
 	}
 	internal unsafe static void FreeTimedMovingObstacles(void *_v)
 	{
-		RTC.TimedMovingObstacles *self;
-		RTC.TimedMovingObstacles *objRef= (RTC.TimedMovingObstacles*)_v;
-		self= objRef;
+		RTC.TimedMovingObstacles *self= (RTC.TimedMovingObstacles*)_v;
 		if (self != null)
 		{
-			void* direct_result= DeleteTimedMovingObstacles(self, 1);
+			DeleteTimedMovingObstacles(self, 1);
 		}
 	}
 	internal unsafe static void* DeleteTimedMovingObstacles(RTC.TimedMovingObstacles *self, uint doDelete)
@@ -300,8 +289,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* direct_result= (void*)self;
-		return direct_result;
+		return self;
 	}
 	internal unsafe static void DestroyTimedMovingObstacles(RTC.TimedMovingObstacles *self)
 	{
@@ -310,8 +298,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool Extract(Any *_a, RTC.TimedMovingObstacles **_sp)
 	{
-		bool direct_result= ExtractTimedMovingObstacles(_a, _sp);
-		return direct_result;
+		return ExtractTimedMovingObstacles(_a, _sp);
 	}
 	internal unsafe static void MarshalTimedPanTilt(cdrStream *_s, void *_v)
 	{
@@ -332,8 +319,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool Extract(Any *_a, RTC.TimedPanTilt **_sp)
 	{
-		bool direct_result= ExtractTimedPanTilt(_a, _sp);
-		return direct_result;
+		return ExtractTimedPanTilt(_a, _sp);
 	}
 	internal unsafe static void MarshalTimedRollPitchYaw(cdrStream *_s, void *_v)
 	{
@@ -354,8 +340,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool Extract(Any *_a, RTC.TimedRollPitchYaw **_sp)
 	{
-		bool direct_result= ExtractTimedRollPitchYaw(_a, _sp);
-		return direct_result;
+		return ExtractTimedRollPitchYaw(_a, _sp);
 	}
 	internal unsafe static void MarshalTimedXYDouble(cdrStream *_s, void *_v)
 	{
@@ -376,8 +361,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool Extract(Any *_a, RTC.TimedXYDouble **_sp)
 	{
-		bool direct_result= ExtractTimedXYDouble(_a, _sp);
-		return direct_result;
+		return ExtractTimedXYDouble(_a, _sp);
 	}
 	internal unsafe static void MarshalTimedXYZDouble(cdrStream *_s, void *_v)
 	{
@@ -398,8 +382,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool Extract(Any *_a, RTC.TimedXYZDouble **_sp)
 	{
-		bool direct_result= ExtractTimedXYZDouble(_a, _sp);
-		return direct_result;
+		return ExtractTimedXYZDouble(_a, _sp);
 	}
 	internal unsafe static void MarshalTimedXYLong(cdrStream *_s, void *_v)
 	{
@@ -422,8 +405,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool Extract(Any *_a, RTC.TimedXYLong **_sp)
 	{
-		bool direct_result= ExtractTimedXYLong(_a, _sp);
-		return direct_result;
+		return ExtractTimedXYLong(_a, _sp);
 	}
 	internal unsafe static void MarshalTimedXYZLong(cdrStream *_s, void *_v)
 	{
@@ -444,8 +426,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool Extract(Any *_a, RTC.TimedXYZLong **_sp)
 	{
-		bool direct_result= ExtractTimedXYZLong(_a, _sp);
-		return direct_result;
+		return ExtractTimedXYZLong(_a, _sp);
 	}
 	internal unsafe static void MarshalXYDouble(cdrStream *_s, void *_v)
 	{
@@ -466,8 +447,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool Extract(Any *_a, RTC.XYDouble **_sp)
 	{
-		bool direct_result= ExtractXYDouble(_a, _sp);
-		return direct_result;
+		return ExtractXYDouble(_a, _sp);
 	}
 	internal unsafe static void MarshalXYZDouble(cdrStream *_s, void *_v)
 	{
@@ -488,8 +468,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool Extract(Any *_a, RTC.XYZDouble **_sp)
 	{
-		bool direct_result= ExtractXYZDouble(_a, _sp);
-		return direct_result;
+		return ExtractXYZDouble(_a, _sp);
 	}
 	internal unsafe static void MarshalXYLong(cdrStream *_s, void *_v)
 	{
@@ -510,8 +489,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool Extract(Any *_a, RTC.XYLong **_sp)
 	{
-		bool direct_result= ExtractXYLong(_a, _sp);
-		return direct_result;
+		return ExtractXYLong(_a, _sp);
 	}
 	internal unsafe static void MarshalXYZLong(cdrStream *_s, void *_v)
 	{
@@ -532,8 +510,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool Extract(Any *_a, RTC.XYZLong **_sp)
 	{
-		bool direct_result= ExtractXYZLong(_a, _sp);
-		return direct_result;
+		return ExtractXYZLong(_a, _sp);
 	}
 	internal unsafe static void MarshalTimedXYZDoubleSeq(cdrStream *_s, void *_v)
 	{
@@ -547,12 +524,10 @@ internal partial class Module1
 	}
 	internal unsafe static void FreeTimedXYZDoubleSeq(void *_v)
 	{
-		RTC.TimedXYZDoubleSeq *self;
-		RTC.TimedXYZDoubleSeq *objRef= (RTC.TimedXYZDoubleSeq*)_v;
-		self= objRef;
+		RTC.TimedXYZDoubleSeq *self= (RTC.TimedXYZDoubleSeq*)_v;
 		if (self != null)
 		{
-			void* direct_result= DeleteTimedXYZDoubleSeq(self, 1);
+			DeleteTimedXYZDoubleSeq(self, 1);
 		}
 	}
 	internal unsafe static void* DeleteTimedXYZDoubleSeq(RTC.TimedXYZDoubleSeq *self, uint doDelete)
@@ -562,8 +537,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* direct_result= (void*)self;
-		return direct_result;
+		return self;
 	}
 	internal unsafe static void DestroyTimedXYZDoubleSeq(RTC.TimedXYZDoubleSeq *self)
 	{
@@ -572,8 +546,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool Extract(Any *_a, RTC.TimedXYZDoubleSeq **_sp)
 	{
-		bool direct_result= ExtractTimedXYZDoubleSeq(_a, _sp);
-		return direct_result;
+		return ExtractTimedXYZDoubleSeq(_a, _sp);
 	}
 	internal unsafe static void MarshalTimedXYZLongSeq(cdrStream *_s, void *_v)
 	{
@@ -587,12 +560,10 @@ internal partial class Module1
 	}
 	internal unsafe static void FreeTimedXYZLongSeq(void *_v)
 	{
-		RTC.TimedXYZLongSeq *self;
-		RTC.TimedXYZLongSeq *objRef= (RTC.TimedXYZLongSeq*)_v;
-		self= objRef;
+		RTC.TimedXYZLongSeq *self= (RTC.TimedXYZLongSeq*)_v;
 		if (self != null)
 		{
-			void* direct_result= DeleteTimedXYZLongSeq(self, 1);
+			DeleteTimedXYZLongSeq(self, 1);
 		}
 	}
 	internal unsafe static void* DeleteTimedXYZLongSeq(RTC.TimedXYZLongSeq *self, uint doDelete)
@@ -602,8 +573,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* direct_result= (void*)self;
-		return direct_result;
+		return self;
 	}
 	internal unsafe static void DestroyTimedXYZLongSeq(RTC.TimedXYZLongSeq *self)
 	{
@@ -612,8 +582,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool Extract(Any *_a, RTC.TimedXYZLongSeq **_sp)
 	{
-		bool direct_result= ExtractTimedXYZLongSeq(_a, _sp);
-		return direct_result;
+		return ExtractTimedXYZLongSeq(_a, _sp);
 	}
 	internal unsafe static void MarshalTimedXYDoubleSeq(cdrStream *_s, void *_v)
 	{
@@ -627,12 +596,10 @@ internal partial class Module1
 	}
 	internal unsafe static void FreeTimedXYDoubleSeq(void *_v)
 	{
-		RTC.TimedXYDoubleSeq *self;
-		RTC.TimedXYDoubleSeq *objRef= (RTC.TimedXYDoubleSeq*)_v;
-		self= objRef;
+		RTC.TimedXYDoubleSeq *self= (RTC.TimedXYDoubleSeq*)_v;
 		if (self != null)
 		{
-			void* direct_result= DeleteTimedXYDoubleSeq(self, 1);
+			DeleteTimedXYDoubleSeq(self, 1);
 		}
 	}
 	internal unsafe static void* DeleteTimedXYDoubleSeq(RTC.TimedXYDoubleSeq *self, uint doDelete)
@@ -642,8 +609,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* direct_result= (void*)self;
-		return direct_result;
+		return self;
 	}
 	internal unsafe static void DestroyTimedXYDoubleSeq(RTC.TimedXYDoubleSeq *self)
 	{
@@ -652,8 +618,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool Extract(Any *_a, RTC.TimedXYDoubleSeq **_sp)
 	{
-		bool direct_result= ExtractTimedXYDoubleSeq(_a, _sp);
-		return direct_result;
+		return ExtractTimedXYDoubleSeq(_a, _sp);
 	}
 	internal unsafe static void MarshalTimedXYLongSeq(cdrStream *_s, void *_v)
 	{
@@ -667,12 +632,10 @@ internal partial class Module1
 	}
 	internal unsafe static void FreeTimedXYLongSeq(void *_v)
 	{
-		RTC.TimedXYLongSeq *self;
-		RTC.TimedXYLongSeq *objRef= (RTC.TimedXYLongSeq*)_v;
-		self= objRef;
+		RTC.TimedXYLongSeq *self= (RTC.TimedXYLongSeq*)_v;
 		if (self != null)
 		{
-			void* direct_result= DeleteTimedXYLongSeq(self, 1);
+			DeleteTimedXYLongSeq(self, 1);
 		}
 	}
 	internal unsafe static void* DeleteTimedXYLongSeq(RTC.TimedXYLongSeq *self, uint doDelete)
@@ -682,8 +645,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* direct_result= (void*)self;
-		return direct_result;
+		return self;
 	}
 	internal unsafe static void DestroyTimedXYLongSeq(RTC.TimedXYLongSeq *self)
 	{
@@ -692,8 +654,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool Extract(Any *_a, RTC.TimedXYLongSeq **_sp)
 	{
-		bool direct_result= ExtractTimedXYLongSeq(_a, _sp);
-		return direct_result;
+		return ExtractTimedXYLongSeq(_a, _sp);
 	}
 	internal unsafe static void MarshalCameraInfo(cdrStream *_s, void *_v)
 	{
@@ -706,7 +667,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void UnmarshalCameraInfo(cdrStream *_s, void **_v)
 	{
-		omniObjRef *objRef= (omniObjRef*)UnmarshalObjRef(cameraInfoRepositoryId, _s);
+		omniObjRef *objRef= UnmarshalObjRef(cameraInfoRepositoryId, _s);
 		*((int*)_v)= (int)objRef;
 	}
 	/// <summary>
@@ -729,7 +690,7 @@ internal partial class Module1
 	{
 		// This reads a reference the same way as above, but against the type descriptor returned
 		// by GetLRFInfoRepositoryId.
-		omniObjRef *objRef= (omniObjRef*)UnmarshalObjRef(lrfInfoRepositoryId, _s);
+		omniObjRef *objRef= UnmarshalObjRef(lrfInfoRepositoryId, _s);
 		*((int*)_v)= (int)objRef;
 	}
 	internal unsafe static void FreeLRFInfo(void *_v)
@@ -864,7 +825,7 @@ internal partial class Module1
 			RTC.TimedDoubleSeq *oldSeq= (RTC.TimedDoubleSeq*)*((int*)self);
 			if (oldSeq != null)
 			{
-				void* direct_result= DeleteTimedDoubleSeq(oldSeq, 1);
+				DeleteTimedDoubleSeq(oldSeq, 1);
 			}
 		}
 	}
@@ -875,19 +836,16 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static TimedDoubleSeq_var* AssignTimedDoubleSeqVar(TimedDoubleSeq_var *self, RTC.TimedDoubleSeq *p)
 	{
-		RTC.TimedDoubleSeq *oldSeq;
-		TimedDoubleSeq_var*        direct_result;
 		if (*((int*)self) != 0)
 		{
-			oldSeq= (RTC.TimedDoubleSeq*)*((int*)self);
+			RTC.TimedDoubleSeq *oldSeq= (RTC.TimedDoubleSeq*)*((int*)self);
 			if (oldSeq != null)
 			{
-				void* direct_result_d= DeleteTimedDoubleSeq(oldSeq, 1);
+				DeleteTimedDoubleSeq(oldSeq, 1);
 			}
 		}
 		*((int*)self)= (int)p;
-		direct_result= self;
-		return direct_result;
+		return self;
 	}
 	/// <summary>
 	/// Both accessors return the stored pointer without giving up ownership. The holder still frees
@@ -895,13 +853,11 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static RTC.TimedDoubleSeq* GetTimedDoubleSeq(TimedDoubleSeq_var *self)
 	{
-		RTC.TimedDoubleSeq *direct_result= (RTC.TimedDoubleSeq*)*((int*)self);
-		return direct_result;
+		return (RTC.TimedDoubleSeq*)*((int*)self);
 	}
 	internal unsafe static RTC.TimedDoubleSeq* GetTimedDoubleSeqPointer(TimedDoubleSeq_var *self)
 	{
-		RTC.TimedDoubleSeq *direct_result= (RTC.TimedDoubleSeq*)*((int*)self);
-		return direct_result;
+		return (RTC.TimedDoubleSeq*)*((int*)self);
 	}
 	/// <summary>
 	/// Flag bit 1 decides whether storage is released after the contents are torn down. With the
@@ -914,8 +870,7 @@ internal partial class Module1
 		{
 			delete(self);
 		}
-		void* direct_result= (void*)self;
-		return direct_result;
+		return self;
 	}
 	internal unsafe static void DestroyTimedDoubleSeq(RTC.TimedDoubleSeq *self)
 	{
@@ -1205,8 +1160,7 @@ internal partial class Module1
 	}
 	internal unsafe static bool ExtractTimedVelocity(Any *_a, RTC.TimedVelocity **_sp)
 	{
-		bool direct_result= PR_extract(_a, timedVelocityTypeCode, &UnmarshalTimedVelocity, &MarshalTimedVelocity, &FreeTimedVelocity, (void**)_sp);
-		return direct_result;
+		return PR_extract(_a, timedVelocityTypeCode, &UnmarshalTimedVelocity, &MarshalTimedVelocity, &FreeTimedVelocity, (void**)_sp);
 	}
 	internal unsafe static void Marshal(RTC.TimedOdometry *p, cdrStream *_s)
 	{
@@ -1220,8 +1174,7 @@ internal partial class Module1
 	}
 	internal unsafe static bool ExtractTimedOdometry(Any *_a, RTC.TimedOdometry **_sp)
 	{
-		bool direct_result= PR_extract(_a, timedOdometryTypeCode, &UnmarshalTimedOdometry, &MarshalTimedOdometry, &FreeTimedOdometry, (void**)_sp);
-		return direct_result;
+		return PR_extract(_a, timedOdometryTypeCode, &UnmarshalTimedOdometry, &MarshalTimedOdometry, &FreeTimedOdometry, (void**)_sp);
 	}
 	internal unsafe static void Marshal(RTC.TimedObstacle *p, cdrStream *_s)
 	{
@@ -1235,8 +1188,7 @@ internal partial class Module1
 	}
 	internal unsafe static bool ExtractTimedObstacle(Any *_a, RTC.TimedObstacle **_sp)
 	{
-		bool direct_result= PR_extract(_a, timedObstacleTypeCode, &UnmarshalTimedObstacle, &MarshalTimedObstacle, &FreeTimedObstacle, (void**)_sp);
-		return direct_result;
+		return PR_extract(_a, timedObstacleTypeCode, &UnmarshalTimedObstacle, &MarshalTimedObstacle, &FreeTimedObstacle, (void**)_sp);
 	}
 	internal unsafe static void Marshal(RTC.TimedMovingObstacle *p, cdrStream *_s)
 	{
@@ -1250,8 +1202,7 @@ internal partial class Module1
 	}
 	internal unsafe static bool ExtractTimedMovingObstacle(Any *_a, RTC.TimedMovingObstacle **_sp)
 	{
-		bool direct_result= PR_extract(_a, timedMovingObstacleTypeCode, &UnmarshalTimedMovingObstacle, &MarshalTimedMovingObstacle, &FreeTimedMovingObstacle, (void**)_sp);
-		return direct_result;
+		return PR_extract(_a, timedMovingObstacleTypeCode, &UnmarshalTimedMovingObstacle, &MarshalTimedMovingObstacle, &FreeTimedMovingObstacle, (void**)_sp);
 	}
 	internal unsafe static void Marshal(RTC.TimedObstacles *p, cdrStream *_s)
 	{
@@ -1280,8 +1231,7 @@ internal partial class Module1
 	}
 	internal unsafe static bool ExtractTimedObstacles(Any *_a, RTC.TimedObstacles **_sp)
 	{
-		bool direct_result= PR_extract(_a, timedObstaclesTypeCode, &UnmarshalTimedObstacles, &MarshalTimedObstacles, &FreeTimedObstacles, (void**)_sp);
-		return direct_result;
+		return PR_extract(_a, timedObstaclesTypeCode, &UnmarshalTimedObstacles, &MarshalTimedObstacles, &FreeTimedObstacles, (void**)_sp);
 	}
 	internal unsafe static void Marshal(RTC.TimedMovingObstacles *p, cdrStream *_s)
 	{
@@ -1310,8 +1260,7 @@ internal partial class Module1
 	}
 	internal unsafe static bool ExtractTimedMovingObstacles(Any *_a, RTC.TimedMovingObstacles **_sp)
 	{
-		bool direct_result= PR_extract(_a, timedMovingObstaclesTypeCode, &UnmarshalTimedMovingObstacles, &MarshalTimedMovingObstacles, &FreeTimedMovingObstacles, (void**)_sp);
-		return direct_result;
+		return PR_extract(_a, timedMovingObstaclesTypeCode, &UnmarshalTimedMovingObstacles, &MarshalTimedMovingObstacles, &FreeTimedMovingObstacles, (void**)_sp);
 	}
 	internal unsafe static void Marshal(RTC.TimedPanTilt *p, cdrStream *_s)
 	{
@@ -1325,8 +1274,7 @@ internal partial class Module1
 	}
 	internal unsafe static bool ExtractTimedPanTilt(Any *_a, RTC.TimedPanTilt **_sp)
 	{
-		bool direct_result= PR_extract(_a, timedPanTiltTypeCode, &UnmarshalTimedPanTilt, &MarshalTimedPanTilt, &FreeTimedPanTilt, (void**)_sp);
-		return direct_result;
+		return PR_extract(_a, timedPanTiltTypeCode, &UnmarshalTimedPanTilt, &MarshalTimedPanTilt, &FreeTimedPanTilt, (void**)_sp);
 	}
 	internal unsafe static void Marshal(RTC.TimedRollPitchYaw *p, cdrStream *_s)
 	{
@@ -1340,8 +1288,7 @@ internal partial class Module1
 	}
 	internal unsafe static bool ExtractTimedRollPitchYaw(Any *_a, RTC.TimedRollPitchYaw **_sp)
 	{
-		bool direct_result= PR_extract(_a, timedRollPitchYawTypeCode, &UnmarshalTimedRollPitchYaw, &MarshalTimedRollPitchYaw, &FreeTimedRollPitchYaw, (void**)_sp);
-		return direct_result;
+		return PR_extract(_a, timedRollPitchYawTypeCode, &UnmarshalTimedRollPitchYaw, &MarshalTimedRollPitchYaw, &FreeTimedRollPitchYaw, (void**)_sp);
 	}
 	internal unsafe static void Marshal(RTC.TimedXYDouble *p, cdrStream *_s)
 	{
@@ -1355,8 +1302,7 @@ internal partial class Module1
 	}
 	internal unsafe static bool ExtractTimedXYDouble(Any *_a, RTC.TimedXYDouble **_sp)
 	{
-		bool direct_result= PR_extract(_a, timedXYDoubleTypeCode, &UnmarshalTimedXYDouble, &MarshalTimedXYDouble, &FreeTimedXYDouble, (void**)_sp);
-		return direct_result;
+		return PR_extract(_a, timedXYDoubleTypeCode, &UnmarshalTimedXYDouble, &MarshalTimedXYDouble, &FreeTimedXYDouble, (void**)_sp);
 	}
 	internal unsafe static void Marshal(RTC.TimedXYZDouble *p, cdrStream *_s)
 	{
@@ -1370,8 +1316,7 @@ internal partial class Module1
 	}
 	internal unsafe static bool ExtractTimedXYZDouble(Any *_a, RTC.TimedXYZDouble **_sp)
 	{
-		bool direct_result= PR_extract(_a, timedXYZDoubleTypeCode, &UnmarshalTimedXYZDouble, &MarshalTimedXYZDouble, &FreeTimedXYZDouble, (void**)_sp);
-		return direct_result;
+		return PR_extract(_a, timedXYZDoubleTypeCode, &UnmarshalTimedXYZDouble, &MarshalTimedXYZDouble, &FreeTimedXYZDouble, (void**)_sp);
 	}
 	internal unsafe static void Marshal(RTC.TimedXYLong *p, cdrStream *_s)
 	{
@@ -1383,8 +1328,7 @@ internal partial class Module1
 	}
 	internal unsafe static bool ExtractTimedXYLong(Any *_a, RTC.TimedXYLong **_sp)
 	{
-		bool direct_result= PR_extract(_a, timedXYLongTypeCode, &UnmarshalTimedXYLong, &MarshalTimedXYLong, &FreeTimedXYLong, (void**)_sp);
-		return direct_result;
+		return PR_extract(_a, timedXYLongTypeCode, &UnmarshalTimedXYLong, &MarshalTimedXYLong, &FreeTimedXYLong, (void**)_sp);
 	}
 	internal unsafe static void Marshal(RTC.TimedXYZLong *p, cdrStream *_s)
 	{
@@ -1396,8 +1340,7 @@ internal partial class Module1
 	}
 	internal unsafe static bool ExtractTimedXYZLong(Any *_a, RTC.TimedXYZLong **_sp)
 	{
-		bool direct_result= PR_extract(_a, timedXYZLongTypeCode, &UnmarshalTimedXYZLong, &MarshalTimedXYZLong, &FreeTimedXYZLong, (void**)_sp);
-		return direct_result;
+		return PR_extract(_a, timedXYZLongTypeCode, &UnmarshalTimedXYZLong, &MarshalTimedXYZLong, &FreeTimedXYZLong, (void**)_sp);
 	}
 	internal unsafe static void Marshal(RTC.XYDouble *p, cdrStream *_s)
 	{
@@ -1409,8 +1352,7 @@ internal partial class Module1
 	}
 	internal unsafe static bool ExtractXYDouble(Any *_a, RTC.XYDouble **_sp)
 	{
-		bool direct_result= PR_extract(_a, xyDoubleTypeCode, &UnmarshalXYDouble, &MarshalXYDouble, &FreeXYDouble, (void**)_sp);
-		return direct_result;
+		return PR_extract(_a, xyDoubleTypeCode, &UnmarshalXYDouble, &MarshalXYDouble, &FreeXYDouble, (void**)_sp);
 	}
 	internal unsafe static void Marshal(RTC.XYZDouble *p, cdrStream *_s)
 	{
@@ -1422,8 +1364,7 @@ internal partial class Module1
 	}
 	internal unsafe static bool ExtractXYZDouble(Any *_a, RTC.XYZDouble **_sp)
 	{
-		bool direct_result= PR_extract(_a, xyzDoubleTypeCode, &UnmarshalXYZDouble, &MarshalXYZDouble, &FreeXYZDouble, (void**)_sp);
-		return direct_result;
+		return PR_extract(_a, xyzDoubleTypeCode, &UnmarshalXYZDouble, &MarshalXYZDouble, &FreeXYZDouble, (void**)_sp);
 	}
 	internal unsafe static void Marshal(RTC.XYLong *p, cdrStream *_s)
 	{
@@ -1435,8 +1376,7 @@ internal partial class Module1
 	}
 	internal unsafe static bool ExtractXYLong(Any *_a, RTC.XYLong **_sp)
 	{
-		bool direct_result= PR_extract(_a, xyLongTypeCode, &UnmarshalXYLong, &MarshalXYLong, &FreeXYLong, (void**)_sp);
-		return direct_result;
+		return PR_extract(_a, xyLongTypeCode, &UnmarshalXYLong, &MarshalXYLong, &FreeXYLong, (void**)_sp);
 	}
 	internal unsafe static void Marshal(RTC.XYZLong *p, cdrStream *_s)
 	{
@@ -1448,8 +1388,7 @@ internal partial class Module1
 	}
 	internal unsafe static bool ExtractXYZLong(Any *_a, RTC.XYZLong **_sp)
 	{
-		bool direct_result= PR_extract(_a, xyzLongTypeCode, &UnmarshalXYZLong, &MarshalXYZLong, &FreeXYZLong, (void**)_sp);
-		return direct_result;
+		return PR_extract(_a, xyzLongTypeCode, &UnmarshalXYZLong, &MarshalXYZLong, &FreeXYZLong, (void**)_sp);
 	}
 	internal unsafe static void Marshal(RTC.TimedXYZDoubleSeq *p, cdrStream *_s)
 	{
@@ -1478,8 +1417,7 @@ internal partial class Module1
 	}
 	internal unsafe static bool ExtractTimedXYZDoubleSeq(Any *_a, RTC.TimedXYZDoubleSeq **_sp)
 	{
-		bool direct_result= PR_extract(_a, timedXYZDoubleSeqTypeCode, &UnmarshalTimedXYZDoubleSeq, &MarshalTimedXYZDoubleSeq, &FreeTimedXYZDoubleSeq, (void**)_sp);
-		return direct_result;
+		return PR_extract(_a, timedXYZDoubleSeqTypeCode, &UnmarshalTimedXYZDoubleSeq, &MarshalTimedXYZDoubleSeq, &FreeTimedXYZDoubleSeq, (void**)_sp);
 	}
 	internal unsafe static void Marshal(RTC.TimedXYZLongSeq *p, cdrStream *_s)
 	{
@@ -1508,8 +1446,7 @@ internal partial class Module1
 	}
 	internal unsafe static bool ExtractTimedXYZLongSeq(Any *_a, RTC.TimedXYZLongSeq **_sp)
 	{
-		bool direct_result= PR_extract(_a, timedXYZLongSeqTypeCode, &UnmarshalTimedXYZLongSeq, &MarshalTimedXYZLongSeq, &FreeTimedXYZLongSeq, (void**)_sp);
-		return direct_result;
+		return PR_extract(_a, timedXYZLongSeqTypeCode, &UnmarshalTimedXYZLongSeq, &MarshalTimedXYZLongSeq, &FreeTimedXYZLongSeq, (void**)_sp);
 	}
 	internal unsafe static void Marshal(RTC.TimedXYDoubleSeq *p, cdrStream *_s)
 	{
@@ -1538,8 +1475,7 @@ internal partial class Module1
 	}
 	internal unsafe static bool ExtractTimedXYDoubleSeq(Any *_a, RTC.TimedXYDoubleSeq **_sp)
 	{
-		bool direct_result= PR_extract(_a, timedXYDoubleSeqTypeCode, &UnmarshalTimedXYDoubleSeq, &MarshalTimedXYDoubleSeq, &FreeTimedXYDoubleSeq, (void**)_sp);
-		return direct_result;
+		return PR_extract(_a, timedXYDoubleSeqTypeCode, &UnmarshalTimedXYDoubleSeq, &MarshalTimedXYDoubleSeq, &FreeTimedXYDoubleSeq, (void**)_sp);
 	}
 	internal unsafe static void Marshal(RTC.TimedXYLongSeq *p, cdrStream *_s)
 	{
@@ -1568,8 +1504,7 @@ internal partial class Module1
 	}
 	internal unsafe static bool ExtractTimedXYLongSeq(Any *_a, RTC.TimedXYLongSeq **_sp)
 	{
-		bool direct_result= PR_extract(_a, timedXYLongSeqTypeCode, &UnmarshalTimedXYLongSeq, &MarshalTimedXYLongSeq, &FreeTimedXYLongSeq, (void**)_sp);
-		return direct_result;
+		return PR_extract(_a, timedXYLongSeqTypeCode, &UnmarshalTimedXYLongSeq, &MarshalTimedXYLongSeq, &FreeTimedXYLongSeq, (void**)_sp);
 	}
 	/// <summary>
 	/// The fields of a value go to the stream in order; Time is two longs.
