@@ -126,9 +126,7 @@ internal partial class Module1
 	}
 	internal unsafe static void UnmarshalTimedVelocity(cdrStream *_s, void **_v)
 	{
-		// The 24 passed to new must match the size of the value type. A smaller number would let
-		// the unmarshal step below write past the allocation.
-		RTC.TimedVelocity *_p= (RTC.TimedVelocity*)@new(24);
+		RTC.TimedVelocity *_p= (RTC.TimedVelocity*)@new((uint)sizeof(RTC.TimedVelocity));
 		Unmarshal(_p, _s);
 		*((int*)_v)= (int)_p;
 	}
@@ -153,10 +151,7 @@ internal partial class Module1
 	}
 	internal unsafe static void UnmarshalTimedOdometry(cdrStream *_s, void **_v)
 	{
-		// The allocation is 32 bytes for the odometry value. Each allocate-and-unmarshal pair
-		// below uses the size of its own type in the same way, and that size must change if the
-		// type does.
-		RTC.TimedOdometry *_p= (RTC.TimedOdometry*)@new(32);
+		RTC.TimedOdometry *_p= (RTC.TimedOdometry*)@new((uint)sizeof(RTC.TimedOdometry));
 		Unmarshal(_p, _s);
 		*((int*)_v)= (int)_p;
 	}
@@ -177,7 +172,7 @@ internal partial class Module1
 	}
 	internal unsafe static void UnmarshalTimedObstacle(cdrStream *_s, void **_v)
 	{
-		RTC.TimedObstacle *_p= (RTC.TimedObstacle*)@new(32);
+		RTC.TimedObstacle *_p= (RTC.TimedObstacle*)@new((uint)sizeof(RTC.TimedObstacle));
 		Unmarshal(_p, _s);
 		*((int*)_v)= (int)_p;
 	}
@@ -199,7 +194,7 @@ internal partial class Module1
 	internal unsafe static void UnmarshalTimedMovingObstacle(cdrStream *_s, void **_v)
 	{
 		// Moving obstacles take 48 bytes, the largest of these single values.
-		RTC.TimedMovingObstacle *_p= (RTC.TimedMovingObstacle*)@new(48);
+		RTC.TimedMovingObstacle *_p= (RTC.TimedMovingObstacle*)@new((uint)sizeof(RTC.TimedMovingObstacle));
 		Unmarshal(_p, _s);
 		*((int*)_v)= (int)_p;
 	}
@@ -307,7 +302,7 @@ internal partial class Module1
 	}
 	internal unsafe static void UnmarshalTimedPanTilt(cdrStream *_s, void **_v)
 	{
-		RTC.TimedPanTilt *_p= (RTC.TimedPanTilt*)@new(24);
+		RTC.TimedPanTilt *_p= (RTC.TimedPanTilt*)@new((uint)sizeof(RTC.TimedPanTilt));
 		Unmarshal(_p, _s);
 		*((int*)_v)= (int)_p;
 	}
@@ -328,7 +323,7 @@ internal partial class Module1
 	}
 	internal unsafe static void UnmarshalTimedRollPitchYaw(cdrStream *_s, void **_v)
 	{
-		RTC.TimedRollPitchYaw *_p= (RTC.TimedRollPitchYaw*)@new(32);
+		RTC.TimedRollPitchYaw *_p= (RTC.TimedRollPitchYaw*)@new((uint)sizeof(RTC.TimedRollPitchYaw));
 		Unmarshal(_p, _s);
 		*((int*)_v)= (int)_p;
 	}
@@ -349,7 +344,7 @@ internal partial class Module1
 	}
 	internal unsafe static void UnmarshalTimedXYDouble(cdrStream *_s, void **_v)
 	{
-		RTC.TimedXYDouble *_p= (RTC.TimedXYDouble*)@new(24);
+		RTC.TimedXYDouble *_p= (RTC.TimedXYDouble*)@new((uint)sizeof(RTC.TimedXYDouble));
 		Unmarshal(_p, _s);
 		*((int*)_v)= (int)_p;
 	}
@@ -370,7 +365,7 @@ internal partial class Module1
 	}
 	internal unsafe static void UnmarshalTimedXYZDouble(cdrStream *_s, void **_v)
 	{
-		RTC.TimedXYZDouble *_p= (RTC.TimedXYZDouble*)@new(32);
+		RTC.TimedXYZDouble *_p= (RTC.TimedXYZDouble*)@new((uint)sizeof(RTC.TimedXYZDouble));
 		Unmarshal(_p, _s);
 		*((int*)_v)= (int)_p;
 	}
@@ -393,7 +388,7 @@ internal partial class Module1
 	{
 		// The long-coordinate values are small. XY with a timestamp takes 16 bytes and XYZ with a
 		// timestamp takes 20, compared with 8 and 12 bytes without.
-		RTC.TimedXYLong *_p= (RTC.TimedXYLong*)@new(16);
+		RTC.TimedXYLong *_p= (RTC.TimedXYLong*)@new((uint)sizeof(RTC.TimedXYLong));
 		Unmarshal(_p, _s);
 		*((int*)_v)= (int)_p;
 	}
@@ -414,7 +409,7 @@ internal partial class Module1
 	}
 	internal unsafe static void UnmarshalTimedXYZLong(cdrStream *_s, void **_v)
 	{
-		RTC.TimedXYZLong *_p= (RTC.TimedXYZLong*)@new(20);
+		RTC.TimedXYZLong *_p= (RTC.TimedXYZLong*)@new((uint)sizeof(RTC.TimedXYZLong));
 		Unmarshal(_p, _s);
 		*((int*)_v)= (int)_p;
 	}
@@ -435,7 +430,7 @@ internal partial class Module1
 	}
 	internal unsafe static void UnmarshalXYDouble(cdrStream *_s, void **_v)
 	{
-		RTC.XYDouble *_p= (RTC.XYDouble*)@new(16);
+		RTC.XYDouble *_p= (RTC.XYDouble*)@new((uint)sizeof(RTC.XYDouble));
 		Unmarshal(_p, _s);
 		*((int*)_v)= (int)_p;
 	}
@@ -456,7 +451,7 @@ internal partial class Module1
 	}
 	internal unsafe static void UnmarshalXYZDouble(cdrStream *_s, void **_v)
 	{
-		RTC.XYZDouble *_p= (RTC.XYZDouble*)@new(24);
+		RTC.XYZDouble *_p= (RTC.XYZDouble*)@new((uint)sizeof(RTC.XYZDouble));
 		Unmarshal(_p, _s);
 		*((int*)_v)= (int)_p;
 	}
@@ -477,7 +472,7 @@ internal partial class Module1
 	}
 	internal unsafe static void UnmarshalXYLong(cdrStream *_s, void **_v)
 	{
-		RTC.XYLong *_p= (RTC.XYLong*)@new(8);
+		RTC.XYLong *_p= (RTC.XYLong*)@new((uint)sizeof(RTC.XYLong));
 		Unmarshal(_p, _s);
 		*((int*)_v)= (int)_p;
 	}
@@ -498,7 +493,7 @@ internal partial class Module1
 	}
 	internal unsafe static void UnmarshalXYZLong(cdrStream *_s, void **_v)
 	{
-		RTC.XYZLong *_p= (RTC.XYZLong*)@new(12);
+		RTC.XYZLong *_p= (RTC.XYZLong*)@new((uint)sizeof(RTC.XYZLong));
 		Unmarshal(_p, _s);
 		*((int*)_v)= (int)_p;
 	}
@@ -1210,7 +1205,7 @@ internal partial class Module1
 		PutLong(_s, *((int*)((int)p + 12)));
 		for (int i= 0; i < *((int*)((int)p + 12)); i++)
 		{
-			Marshal((RTC.TimedObstacle*)(*((int*)((int)p + 20)) + i * 32), _s);
+			Marshal((RTC.TimedObstacle*)(*((int*)((int)p + 20)) + i * sizeof(RTC.TimedObstacle)), _s);
 		}
 	}
 	internal unsafe static void Unmarshal(RTC.TimedObstacles *p, cdrStream *_s)
@@ -1219,12 +1214,12 @@ internal partial class Module1
 		SetTimedObstacleSeqLength((TimedObstacleSeq*)((int)p + 8), (uint)GetLong(_s));
 		for (int i= 0; i < *((int*)((int)p + 12)); i++)
 		{
-			Unmarshal((RTC.TimedObstacle*)(*((int*)((int)p + 20)) + i * 32), _s);
+			Unmarshal((RTC.TimedObstacle*)(*((int*)((int)p + 20)) + i * sizeof(RTC.TimedObstacle)), _s);
 		}
 	}
 	internal unsafe static void UnmarshalTimedObstacles(cdrStream *_s, void **_v)
 	{
-		RTC.TimedObstacles *_p= (RTC.TimedObstacles*)@new(24);
+		RTC.TimedObstacles *_p= (RTC.TimedObstacles*)@new((uint)sizeof(RTC.TimedObstacles));
 		InitTimedObstacles(_p);
 		Unmarshal(_p, _s);
 		*((int*)_v)= (int)_p;
@@ -1239,7 +1234,7 @@ internal partial class Module1
 		PutLong(_s, *((int*)((int)p + 12)));
 		for (int i= 0; i < *((int*)((int)p + 12)); i++)
 		{
-			Marshal((RTC.TimedMovingObstacle*)(*((int*)((int)p + 20)) + i * 48), _s);
+			Marshal((RTC.TimedMovingObstacle*)(*((int*)((int)p + 20)) + i * sizeof(RTC.TimedMovingObstacle)), _s);
 		}
 	}
 	internal unsafe static void Unmarshal(RTC.TimedMovingObstacles *p, cdrStream *_s)
@@ -1248,12 +1243,12 @@ internal partial class Module1
 		SetTimedMovingObstacleSeqLength((TimedMovingObstacleSeq*)((int)p + 8), (uint)GetLong(_s));
 		for (int i= 0; i < *((int*)((int)p + 12)); i++)
 		{
-			Unmarshal((RTC.TimedMovingObstacle*)(*((int*)((int)p + 20)) + i * 48), _s);
+			Unmarshal((RTC.TimedMovingObstacle*)(*((int*)((int)p + 20)) + i * sizeof(RTC.TimedMovingObstacle)), _s);
 		}
 	}
 	internal unsafe static void UnmarshalTimedMovingObstacles(cdrStream *_s, void **_v)
 	{
-		RTC.TimedMovingObstacles *_p= (RTC.TimedMovingObstacles*)@new(24);
+		RTC.TimedMovingObstacles *_p= (RTC.TimedMovingObstacles*)@new((uint)sizeof(RTC.TimedMovingObstacles));
 		InitTimedMovingObstacles(_p);
 		Unmarshal(_p, _s);
 		*((int*)_v)= (int)_p;
@@ -1396,7 +1391,7 @@ internal partial class Module1
 		PutLong(_s, *((int*)((int)p + 12)));
 		for (int i= 0; i < *((int*)((int)p + 12)); i++)
 		{
-			Marshal((RTC.XYZDouble*)(*((int*)((int)p + 20)) + i * 24), _s);
+			Marshal((RTC.XYZDouble*)(*((int*)((int)p + 20)) + i * sizeof(RTC.XYZDouble)), _s);
 		}
 	}
 	internal unsafe static void Unmarshal(RTC.TimedXYZDoubleSeq *p, cdrStream *_s)
@@ -1405,12 +1400,12 @@ internal partial class Module1
 		SetXYZDoubleSeqLength((XYZDoubleSeq*)((int)p + 8), (uint)GetLong(_s));
 		for (int i= 0; i < *((int*)((int)p + 12)); i++)
 		{
-			Unmarshal((RTC.XYZDouble*)(*((int*)((int)p + 20)) + i * 24), _s);
+			Unmarshal((RTC.XYZDouble*)(*((int*)((int)p + 20)) + i * sizeof(RTC.XYZDouble)), _s);
 		}
 	}
 	internal unsafe static void UnmarshalTimedXYZDoubleSeq(cdrStream *_s, void **_v)
 	{
-		RTC.TimedXYZDoubleSeq *_p= (RTC.TimedXYZDoubleSeq*)@new(24);
+		RTC.TimedXYZDoubleSeq *_p= (RTC.TimedXYZDoubleSeq*)@new((uint)sizeof(RTC.TimedXYZDoubleSeq));
 		InitTimedXYZDoubleSeq(_p);
 		Unmarshal(_p, _s);
 		*((int*)_v)= (int)_p;
@@ -1425,7 +1420,7 @@ internal partial class Module1
 		PutLong(_s, *((int*)((int)p + 12)));
 		for (int i= 0; i < *((int*)((int)p + 12)); i++)
 		{
-			Marshal((RTC.XYZLong*)(*((int*)((int)p + 20)) + i * 12), _s);
+			Marshal((RTC.XYZLong*)(*((int*)((int)p + 20)) + i * sizeof(RTC.XYZLong)), _s);
 		}
 	}
 	internal unsafe static void Unmarshal(RTC.TimedXYZLongSeq *p, cdrStream *_s)
@@ -1434,12 +1429,12 @@ internal partial class Module1
 		SetXYZLongSeqLength((XYZLongSeq*)((int)p + 8), (uint)GetLong(_s));
 		for (int i= 0; i < *((int*)((int)p + 12)); i++)
 		{
-			Unmarshal((RTC.XYZLong*)(*((int*)((int)p + 20)) + i * 12), _s);
+			Unmarshal((RTC.XYZLong*)(*((int*)((int)p + 20)) + i * sizeof(RTC.XYZLong)), _s);
 		}
 	}
 	internal unsafe static void UnmarshalTimedXYZLongSeq(cdrStream *_s, void **_v)
 	{
-		RTC.TimedXYZLongSeq *_p= (RTC.TimedXYZLongSeq*)@new(24);
+		RTC.TimedXYZLongSeq *_p= (RTC.TimedXYZLongSeq*)@new((uint)sizeof(RTC.TimedXYZLongSeq));
 		InitTimedXYZLongSeq(_p);
 		Unmarshal(_p, _s);
 		*((int*)_v)= (int)_p;
@@ -1454,7 +1449,7 @@ internal partial class Module1
 		PutLong(_s, *((int*)((int)p + 12)));
 		for (int i= 0; i < *((int*)((int)p + 12)); i++)
 		{
-			Marshal((RTC.XYDouble*)(*((int*)((int)p + 20)) + i * 16), _s);
+			Marshal((RTC.XYDouble*)(*((int*)((int)p + 20)) + i * sizeof(RTC.XYDouble)), _s);
 		}
 	}
 	internal unsafe static void Unmarshal(RTC.TimedXYDoubleSeq *p, cdrStream *_s)
@@ -1463,12 +1458,12 @@ internal partial class Module1
 		SetXYDoubleSeqLength((XYDoubleSeq*)((int)p + 8), (uint)GetLong(_s));
 		for (int i= 0; i < *((int*)((int)p + 12)); i++)
 		{
-			Unmarshal((RTC.XYDouble*)(*((int*)((int)p + 20)) + i * 16), _s);
+			Unmarshal((RTC.XYDouble*)(*((int*)((int)p + 20)) + i * sizeof(RTC.XYDouble)), _s);
 		}
 	}
 	internal unsafe static void UnmarshalTimedXYDoubleSeq(cdrStream *_s, void **_v)
 	{
-		RTC.TimedXYDoubleSeq *_p= (RTC.TimedXYDoubleSeq*)@new(24);
+		RTC.TimedXYDoubleSeq *_p= (RTC.TimedXYDoubleSeq*)@new((uint)sizeof(RTC.TimedXYDoubleSeq));
 		InitTimedXYDoubleSeq(_p);
 		Unmarshal(_p, _s);
 		*((int*)_v)= (int)_p;
@@ -1483,7 +1478,7 @@ internal partial class Module1
 		PutLong(_s, *((int*)((int)p + 12)));
 		for (int i= 0; i < *((int*)((int)p + 12)); i++)
 		{
-			Marshal((RTC.XYLong*)(*((int*)((int)p + 20)) + i * 8), _s);
+			Marshal((RTC.XYLong*)(*((int*)((int)p + 20)) + i * sizeof(RTC.XYLong)), _s);
 		}
 	}
 	internal unsafe static void Unmarshal(RTC.TimedXYLongSeq *p, cdrStream *_s)
@@ -1492,12 +1487,12 @@ internal partial class Module1
 		SetXYLongSeqLength((XYLongSeq*)((int)p + 8), (uint)GetLong(_s));
 		for (int i= 0; i < *((int*)((int)p + 12)); i++)
 		{
-			Unmarshal((RTC.XYLong*)(*((int*)((int)p + 20)) + i * 8), _s);
+			Unmarshal((RTC.XYLong*)(*((int*)((int)p + 20)) + i * sizeof(RTC.XYLong)), _s);
 		}
 	}
 	internal unsafe static void UnmarshalTimedXYLongSeq(cdrStream *_s, void **_v)
 	{
-		RTC.TimedXYLongSeq *_p= (RTC.TimedXYLongSeq*)@new(24);
+		RTC.TimedXYLongSeq *_p= (RTC.TimedXYLongSeq*)@new((uint)sizeof(RTC.TimedXYLongSeq));
 		InitTimedXYLongSeq(_p);
 		Unmarshal(_p, _s);
 		*((int*)_v)= (int)_p;
@@ -1594,11 +1589,11 @@ internal partial class Module1
 	}
 	internal unsafe static void GrowTimedObstacleSeq(TimedObstacleSeq *self, uint max)
 	{
-		GrowSequence(self, max, 32);
+		GrowSequence(self, max, (uint)sizeof(RTC.TimedObstacle));
 	}
 	internal unsafe static void GrowTimedMovingObstacleSeq(TimedMovingObstacleSeq *self, uint max)
 	{
-		GrowSequence(self, max, 48);
+		GrowSequence(self, max, (uint)sizeof(RTC.TimedMovingObstacle));
 	}
 	/// <summary>
 	/// This gives a sequence a new buffer of max elements of the given size, holding its current
@@ -1637,19 +1632,19 @@ internal partial class Module1
 	}
 	internal unsafe static void SetXYZDoubleSeqLength(XYZDoubleSeq *self, uint len)
 	{
-		SetSequenceLength(self, len, 24);
+		SetSequenceLength(self, len, (uint)sizeof(RTC.XYZDouble));
 	}
 	internal unsafe static void SetXYZLongSeqLength(XYZLongSeq *self, uint len)
 	{
-		SetSequenceLength(self, len, 12);
+		SetSequenceLength(self, len, (uint)sizeof(RTC.XYZLong));
 	}
 	internal unsafe static void SetXYDoubleSeqLength(XYDoubleSeq *self, uint len)
 	{
-		SetSequenceLength(self, len, 16);
+		SetSequenceLength(self, len, (uint)sizeof(RTC.XYDouble));
 	}
 	internal unsafe static void SetXYLongSeqLength(XYLongSeq *self, uint len)
 	{
-		SetSequenceLength(self, len, 8);
+		SetSequenceLength(self, len, (uint)sizeof(RTC.XYLong));
 	}
 	/// <summary>
 	/// The copy takes max and the bound from s and starts empty and owning, with no buffer; then
@@ -1671,32 +1666,32 @@ internal partial class Module1
 	}
 	internal unsafe static TimedObstacleSeq* InitTimedObstacleSeq(TimedObstacleSeq *self, TimedObstacleSeq *s)
 	{
-		CopySequence(self, s, 32);
+		CopySequence(self, s, (uint)sizeof(RTC.TimedObstacle));
 		return self;
 	}
 	internal unsafe static TimedMovingObstacleSeq* InitTimedMovingObstacleSeq(TimedMovingObstacleSeq *self, TimedMovingObstacleSeq *s)
 	{
-		CopySequence(self, s, 48);
+		CopySequence(self, s, (uint)sizeof(RTC.TimedMovingObstacle));
 		return self;
 	}
 	internal unsafe static XYZDoubleSeq* InitXYZDoubleSeq(XYZDoubleSeq *self, XYZDoubleSeq *s)
 	{
-		CopySequence(self, s, 24);
+		CopySequence(self, s, (uint)sizeof(RTC.XYZDouble));
 		return self;
 	}
 	internal unsafe static XYZLongSeq* InitXYZLongSeq(XYZLongSeq *self, XYZLongSeq *s)
 	{
-		CopySequence(self, s, 12);
+		CopySequence(self, s, (uint)sizeof(RTC.XYZLong));
 		return self;
 	}
 	internal unsafe static XYDoubleSeq* InitXYDoubleSeq(XYDoubleSeq *self, XYDoubleSeq *s)
 	{
-		CopySequence(self, s, 16);
+		CopySequence(self, s, (uint)sizeof(RTC.XYDouble));
 		return self;
 	}
 	internal unsafe static XYLongSeq* InitXYLongSeq(XYLongSeq *self, XYLongSeq *s)
 	{
-		CopySequence(self, s, 8);
+		CopySequence(self, s, (uint)sizeof(RTC.XYLong));
 		return self;
 	}
 	/// <summary>
